@@ -12,7 +12,7 @@ namespace ObdeDex
 {
     public partial class Main : Form
     {
-        YuantaOneAPI.enumLangType enumLng;
+        YuantaOneAPI.enumLangType enumLng = YuantaOneAPI.enumLangType.UTF8;
 
         private IContainer components;
         private Button btnAPILogin;
@@ -554,7 +554,7 @@ namespace ObdeDex
         private Label label307;
         private Label label298;
 
-        public Main()
+        private void Main_Functions()
         {
 
             InitializeComponent();
@@ -578,17 +578,17 @@ namespace ObdeDex
             YuantaOneAPI.Functions.v_Login(txtAccount.Text, txtAccountType.Text, txtPassword.Text, objFileVersion);
         }
 
-        private void btnLogout_Click(object sender, EventArgs e)
+        private void btnLogout_Click_Functions(object sender, EventArgs e)
         {
             YuantaOneAPI.Functions.v_Logoutl();
         }
-        private void btnClose_Click(object sender, EventArgs e)
+        private void btnClose_Click_Functions(object sender, EventArgs e)
         {
             YuantaOneAPI.Functions.v_Close();
         }
 
 
-        private void btnOpen_Click(object sender, EventArgs e)
+        private void btnOpen_Click_Functions(object sender, EventArgs e)
         {
             string pValue="";
             
@@ -666,7 +666,7 @@ namespace ObdeDex
                 // Each checked item in lstIndexValue becomes one row with the selected account,
                 // and its text must parse as Int64 or the loop throws part way through. If nothing
                 // is checked, an empty table is still sent.
-                dt.Rows.Add(cboAccountList.SelectedValue.ToString(), Int64.Parse(lstIndexValue.Items[index].ToString()));
+                dt.Rows.Add(cboAccountList.Text, Int64.Parse(lstIndexValue.Items[index].ToString()));
             }
 
             YuantaOneAPI.Functions.v_Set_Table("YuantaAPIData.M_ACCT", dt);
@@ -699,7 +699,7 @@ namespace ObdeDex
             {
                 // Same row building as the non-merged report. Only the service name below differs,
                 // and the input table name and result name are shared.
-                dt.Rows.Add(cboAccountList.SelectedValue.ToString(), Int64.Parse(lstIndexValue.Items[index].ToString()));
+                dt.Rows.Add(cboAccountList.Text, Int64.Parse(lstIndexValue.Items[index].ToString()));
             }
 
             YuantaOneAPI.Functions.v_Set_Table("YuantaAPIData.M_ACCT", dt);
@@ -716,7 +716,7 @@ namespace ObdeDex
 
         }
 
-        private void btnSubWatchlist_Click(object sender, EventArgs e)
+        private void btnSubWatchlist_Click_Functions(object sender, EventArgs e)
         {
 
             DataTable dt = new DataTable();
@@ -742,7 +742,7 @@ namespace ObdeDex
 
         }
 
-        private void btnUnsubWatchlist_Click(object sender, EventArgs e)
+        private void btnUnsubWatchlist_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("WatchListNo", typeof(string));
@@ -766,7 +766,7 @@ namespace ObdeDex
             
         }
 
-        private void btnSubWatchlistAll_Click(object sender, EventArgs e)
+        private void btnSubWatchlistAll_Click_Functions(object sender, EventArgs e)
         {
 
             DataTable dt = new DataTable();
@@ -789,7 +789,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnUnsubWatchlistAll_Click(object sender, EventArgs e)
+        private void btnUnsubWatchlistAll_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("LangType", typeof(enumLangType));
@@ -811,7 +811,7 @@ namespace ObdeDex
             
         }
 
-        private void btnGetWatchListAllData_Click(object sender, EventArgs e)
+        private void btnGetWatchListAllData_Click_Functions(object sender, EventArgs e)
         {
 
             // The watchlist number is set as a single value instead of a table. int.Parse throws
@@ -828,7 +828,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnSubStocktick_Click(object sender, EventArgs e)
+        private void btnSubStocktick_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("StkCode", typeof(string));
@@ -850,7 +850,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnUnsubStocktick_Click(object sender, EventArgs e)
+        private void btnUnsubStocktick_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("StkCode", typeof(string));
@@ -873,7 +873,7 @@ namespace ObdeDex
 
         }
 
-        private void btnSubFiveTick_Click(object sender, EventArgs e)
+        private void btnSubFiveTick_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("StkCode", typeof(string));
@@ -895,7 +895,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnUnsubFivetick_Click(object sender, EventArgs e)
+        private void btnUnsubFivetick_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("StkCode", typeof(string));
@@ -918,7 +918,7 @@ namespace ObdeDex
 
         }
 
-        private void btnWathlistAdd_Click(object sender, EventArgs e)
+        private void btnWathlistAdd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("MarketNo", typeof(int));
@@ -943,7 +943,7 @@ namespace ObdeDex
 
         }
 
-        private void btnWathlistallAdd_Click(object sender, EventArgs e)
+        private void btnWathlistallAdd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("MarketNo", typeof(int));
@@ -967,7 +967,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnStocktickAdd_Click(object sender, EventArgs e)
+        private void btnStocktickAdd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("MarketNo", typeof(int));
@@ -991,7 +991,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnFivetickAdd_Click(object sender, EventArgs e)
+        private void btnFivetickAdd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("MarketNo", typeof(int));
@@ -1042,7 +1042,7 @@ namespace ObdeDex
             // Field order must match the column order above, because DataRowCollection.Add maps
             // values by position. Inserting a column without inserting its value in the same place
             // shifts every later field.
-            dt.Rows.Add(txtBuySell.Text, txtAPCode.Text.Substring(0, 7), txtTradeDate.Text, int.Parse(txtOrderQty.Text), Int64.Parse(txtBasketNo.Text), 0, 0, "N", 0, txtIdentify.Text,    0, Int64.Parse(txtOrderNo.Text), txtOrderType.Text, txtPriceFlag.Text, decimal.Parse(txtPrice.Text), int.Parse(cboTimeInforce.SelectedValue.ToString()), txtTradeKind.Text, txtStkAccount.Text.Substring(0, 7), txtStkCode.Text, cboEnvironment.SelectedValue);
+            dt.Rows.Add(txtBuySell.Text, txtAPCode.Text.Substring(0, 7), txtTradeDate.Text, int.Parse(txtOrderQty.Text), Int64.Parse(txtBasketNo.Text), 0, 0, "N", 0, txtIdentify.Text,    0, Int64.Parse(txtOrderNo.Text), txtOrderType.Text, txtPriceFlag.Text, decimal.Parse(txtPrice.Text), GetTimeInforceValue(cboTimeInforce.SelectedIndex), txtTradeKind.Text, txtStkAccount.Text.Substring(0, 7), txtStkCode.Text, cboEnvironment.SelectedValue);
             Functions.v_Set_Table("YuantaAPIData.S_CORP_STK_ODR_2", dt);
 
             Functions.v_WebService("CORP.StkCorpOrder", 1, "R_CORP_STK_ORDER", enumLng);
@@ -1128,12 +1128,12 @@ namespace ObdeDex
 
         }
 
-        private void btnGetBankBalance_Click(object sender, EventArgs e)
+        private void btnGetBankBalance_Click_Functions(object sender, EventArgs e)
         {
 
         }
 
-        private void btnRptOrderTradeReportGroup_odd_Click(object sender, EventArgs e)
+        private void btnRptOrderTradeReportGroup_odd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("AccountNo", typeof(string));
@@ -1157,7 +1157,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnStoStoreSummaryGroup_odd_Click(object sender, EventArgs e)
+        private void btnStoStoreSummaryGroup_odd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("AccountNo", typeof(string));
@@ -1180,7 +1180,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnFutStoreSummaryGroup_odd_Click(object sender, EventArgs e)
+        private void btnFutStoreSummaryGroup_odd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("AccountNo", typeof(string));
@@ -1203,7 +1203,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnOVFutStoreSummaryGroup_odd_Click(object sender, EventArgs e)
+        private void btnOVFutStoreSummaryGroup_odd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("AccountNo", typeof(string));
@@ -1225,7 +1225,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnFutDepositOptimum_odd_Click(object sender, EventArgs e)
+        private void btnFutDepositOptimum_odd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("AccountNo", typeof(string));
@@ -1245,7 +1245,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnFutInterestStore_odd_Click(object sender, EventArgs e)
+        private void btnFutInterestStore_odd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("AccountNo", typeof(string));
@@ -1270,7 +1270,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnFutCombined_Click(object sender, EventArgs e)
+        private void btnFutCombined_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();            
             dt.Columns.Add("AccountNo", typeof(string));
@@ -1296,7 +1296,7 @@ namespace ObdeDex
 
 
 
-        private void btnFutSprStore_odd_Click(object sender, EventArgs e)
+        private void btnFutSprStore_odd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("AccountNo", typeof(string));
@@ -1318,7 +1318,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnFutApart_Click(object sender, EventArgs e)
+        private void btnFutApart_Click_Functions(object sender, EventArgs e)
         {
             // This inner table is only given its columns and never gets a row, so the request
             // carries an empty InsertTable.
@@ -1402,7 +1402,7 @@ namespace ObdeDex
         /// Registers the code from txtStkInfoStkCode for the stock info feed. MarketNo is parsed as
         /// Int16, so a value above 32767 throws even though the column is int.
         /// </summary>
-        private void btnStkInfoAdd_Click(object sender, EventArgs e)
+        private void btnStkInfoAdd_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("StkCode", typeof(string));
@@ -1423,7 +1423,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnSubStkInfo_Click(object sender, EventArgs e)
+        private void btnSubStkInfo_Click_Functions(object sender, EventArgs e)
         {
             // The subscribe request sends no table. It relies on codes already added through
             // AddStkToStockInfo.
@@ -1437,7 +1437,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnUnSubStkInfo_Click(object sender, EventArgs e)
+        private void btnUnSubStkInfo_Click_Functions(object sender, EventArgs e)
         {
             YuantaOneAPI.Functions.v_WebService("MKT.Unsubscribe_StockInfo", 1, "R_SUB_STOCK_INFO", enumLng);
 
@@ -1457,7 +1457,7 @@ namespace ObdeDex
             dt.Columns.Add("StkCode", typeof(string));
             dt.Columns.Add("LangType", typeof(enumLangType));
 
-            dt.Rows.Add(Int16.Parse(cboStkInfoNo2.SelectedValue.ToString()), txtStkInfoStkCode2.Text, enumLng);
+            dt.Rows.Add(Convert.ToInt16(cboStkInfoNo2.SelectedValue), txtStkInfoStkCode2.Text, enumLng);
 
             Functions.v_Set_Table("YuantaAPIData.SEARCH_STOCK_INFO", dt);
 
@@ -1517,7 +1517,7 @@ namespace ObdeDex
 
         }
 
-        private void btnSubMarketInfo_Click(object sender, EventArgs e)
+        private void btnSubMarketInfo_Click_Functions(object sender, EventArgs e)
         {
             // Unsubscribe runs first, so every subscribe starts from no market-info subscription.
             // Its message is shown briefly and then overwritten by the subscribe result.
@@ -1534,11 +1534,11 @@ namespace ObdeDex
         }
 
 
-        private void btnUnSubMarketInfo_Click(object sender, EventArgs e)
+        private void btnUnSubMarketInfo_Click_Functions(object sender, EventArgs e)
         {
             v_UnSubMarketInfo();
         }
-        private void btnStktick_Click(object sender, EventArgs e)
+        private void btnStktick_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("MarketNo", typeof(int));
@@ -1568,7 +1568,7 @@ namespace ObdeDex
 
         }
 
-        private void btnStkPrice_Click(object sender, EventArgs e)
+        private void btnStkPrice_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("MarketNo", typeof(int));
@@ -1592,7 +1592,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnRealizedGain_Click(object sender, EventArgs e)
+        private void btnRealizedGain_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("TradingStartDate", typeof(string));
@@ -1614,7 +1614,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnUnGainLoss_Click(object sender, EventArgs e)
+        private void btnUnGainLoss_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("StkCode", typeof(string));
@@ -1636,7 +1636,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnTransactionOutlay_Click(object sender, EventArgs e)
+        private void btnTransactionOutlay_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("AccountNo", typeof(string));
@@ -1656,7 +1656,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnReversal_Click(object sender, EventArgs e)
+        private void btnReversal_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("AccountNo", typeof(string));
@@ -1674,7 +1674,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnSTO_Click(object sender, EventArgs e)
+        private void btnSTO_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("TimeInForce", typeof(Int32));
@@ -1709,7 +1709,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnMLP_Click(object sender, EventArgs e)
+        private void btnMLP_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("Order_Quantity", typeof(Int32));
@@ -1742,7 +1742,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnOCO_Click(object sender, EventArgs e)
+        private void btnOCO_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt1 = new DataTable();
             dt1.Columns.Add("Order_Quantity", typeof(Int32));
@@ -1811,7 +1811,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnSpider_Click(object sender, EventArgs e)
+        private void btnSpider_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("Order_Quantity", typeof(Int32));
@@ -1843,7 +1843,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnMS_Click(object sender, EventArgs e)
+        private void btnMS_Click_Functions(object sender, EventArgs e)
         {
         
             DataTable dt = new DataTable();
@@ -1885,7 +1885,7 @@ namespace ObdeDex
             });
         }
 
-        private void btnDelete_Click(object sender, EventArgs e)
+        private void btnDelete_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("StrategyType", typeof(char));
@@ -1904,7 +1904,7 @@ namespace ObdeDex
             Functions.v_WebService("CORP.DeleteConditionStrategy_2", 1, "R_DEL_CONDITION", enumLng);
         }
 
-        private void btn_ConditionStrategy_Click(object sender, EventArgs e)
+        private void btn_ConditionStrategy_Click_Functions(object sender, EventArgs e)
         {
             // The strategy type is parsed as Int16 and set as a char value, not as a table.
             Functions.v_Set_Value_Char("StrategyType", Int16.Parse(cboStrategyType.SelectedValue.ToString()));
@@ -1920,7 +1920,7 @@ namespace ObdeDex
             });
         }
 
-        private void btn_HisConditionStrategy_Click(object sender, EventArgs e)
+        private void btn_HisConditionStrategy_Click_Functions(object sender, EventArgs e)
         {
             DataTable dt1 = new DataTable();
             dt1.Columns.Add("StkCode", typeof(string));
@@ -1981,7 +1981,7 @@ namespace ObdeDex
         /// This reads txtStkInfoStkCode and cboStkInfoNo, not the "2" controls on its own tab, so
         /// it sends the same code as btnStkInfoAdd.
         /// </summary>
-        private void btnStkInfoAdd2_Click(object sender, EventArgs e)
+        private void btnStkInfoAdd2_Click_Functions(object sender, EventArgs e)
         {
 
             DataTable dt = new DataTable();
@@ -2003,22 +2003,22 @@ namespace ObdeDex
             });
         }
 
-        private void btnSPadd_Click(object sender, EventArgs e)
+        private void btnSPadd_Click_Functions(object sender, EventArgs e)
         {
 
         }
 
-        private void btnMadd_Click(object sender, EventArgs e)
+        private void btnMadd_Click_Functions(object sender, EventArgs e)
         {
 
         }
 
-        private void btnSadd_Click(object sender, EventArgs e)
+        private void btnSadd_Click_Functions(object sender, EventArgs e)
         {
 
         }
 
-        private void btn_Kline_Click(object sender, EventArgs e)
+        private void btn_Kline_Click_Functions(object sender, EventArgs e)
         {
 
             DataTable dt = new DataTable();
