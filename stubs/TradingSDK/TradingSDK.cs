@@ -62,7 +62,7 @@ namespace YuantaOneAPI
         /// <summary>Queues the replies of one call behind those of the calls before it, on a worker thread.</summary>
         void Reply(string fun, params object[] results)
         {
-            Log($"{fun}: {results.Length} reply(ies)");
+            Log($"{fun}: " + string.Join(", ", results.Select(r => r as string ?? r.GetType().Name)));
             lock (replyLock)
                 replies = replies.ContinueWith(_ => { foreach (var r in results) OnResponse?.Invoke(fun, r); }, TaskScheduler.Default);
         }
