@@ -659,7 +659,6 @@ namespace ObdeDex
             this.tabControl1.Controls.Add(this.tabPage20);
             this.tabControl1.Controls.Add(this.tabPage21);
             this.tabControl1.Location = new System.Drawing.Point(8, 72);
-            this.tabControl1.Multiline = true;
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(1264, 520);
@@ -809,7 +808,7 @@ namespace ObdeDex
             this.label51,
             this.label102});
             this.tabPage2.Name = "tabPage2";
-            this.tabPage2.Text = "指定欄位訂閱";
+            this.tabPage2.Text = "指定欄位";
             this.label56.AutoSize = true;
             this.label56.Location = new System.Drawing.Point(8, 14);
             this.label56.Text = "訂閱清單";
@@ -888,7 +887,7 @@ namespace ObdeDex
             this.label52,
             this.label48});
             this.tabPage3.Name = "tabPage3";
-            this.tabPage3.Text = "報價表訂閱";
+            this.tabPage3.Text = "報價表";
             this.label58.AutoSize = true;
             this.label58.Location = new System.Drawing.Point(8, 14);
             this.label58.Text = "訂閱清單";
@@ -1154,7 +1153,7 @@ namespace ObdeDex
             this.label53,
             this.label49});
             this.tabPage5.Name = "tabPage5";
-            this.tabPage5.Text = "分時明細訂閱";
+            this.tabPage5.Text = "分時訂閱";
             this.label60.AutoSize = true;
             this.label60.Location = new System.Drawing.Point(8, 14);
             this.label60.Text = "訂閱清單";
@@ -1256,7 +1255,7 @@ namespace ObdeDex
             this.btnRptOrderTradeReportGroup_odd,
             this.label106});
             this.tabPage8.Name = "tabPage8";
-            this.tabPage8.Text = "委託成交回報";
+            this.tabPage8.Text = "委託回報";
             this.label106.AutoSize = true;
             this.label106.Location = new System.Drawing.Point(8, 14);
             this.label106.Text = "不含通路單 (Y/N)";
@@ -1277,7 +1276,7 @@ namespace ObdeDex
             this.label110,
             this.label111});
             this.tabPage9.Name = "tabPage9";
-            this.tabPage9.Text = "期貨利息試算";
+            this.tabPage9.Text = "期貨利息";
             this.label110.AutoSize = true;
             this.label110.Location = new System.Drawing.Point(8, 14);
             this.label110.Text = "類別";
@@ -1336,7 +1335,7 @@ namespace ObdeDex
             this.label112,
             this.label21});
             this.tabPage11.Name = "tabPage11";
-            this.tabPage11.Text = "保證金與複式單";
+            this.tabPage11.Text = "複式單";
             this.label112.AutoSize = true;
             this.label112.Location = new System.Drawing.Point(8, 14);
             this.label112.Text = "保證金最佳化後以複式單組合:";
@@ -1373,7 +1372,7 @@ namespace ObdeDex
             this.label114,
             this.label118});
             this.tabPage12.Name = "tabPage12";
-            this.tabPage12.Text = "標的資訊查詢";
+            this.tabPage12.Text = "標的資訊";
             this.label114.AutoSize = true;
             this.label114.Location = new System.Drawing.Point(8, 14);
             this.label114.Text = "市場別";
@@ -1420,7 +1419,7 @@ namespace ObdeDex
             this.label115,
             this.label116});
             this.tabPage13.Name = "tabPage13";
-            this.tabPage13.Text = "盤前與個股資訊";
+            this.tabPage13.Text = "盤前/個股";
             this.label71.AutoSize = true;
             this.label71.Location = new System.Drawing.Point(8, 14);
             this.label71.Text = "市場別";
@@ -1485,7 +1484,7 @@ namespace ObdeDex
             this.label122,
             this.label123});
             this.tabPage14.Name = "tabPage14";
-            this.tabPage14.Text = "分時與分價查詢";
+            this.tabPage14.Text = "分時分價";
             this.label119.AutoSize = true;
             this.label119.Location = new System.Drawing.Point(8, 14);
             this.label119.Text = "市場別";
@@ -1549,7 +1548,7 @@ namespace ObdeDex
             this.label129,
             this.label132});
             this.tabPage15.Name = "tabPage15";
-            this.tabPage15.Text = "損益帳務查詢";
+            this.tabPage15.Text = "損益帳務";
             this.label126.AutoSize = true;
             this.label126.Location = new System.Drawing.Point(8, 14);
             this.label126.Text = "已實現損益:";
@@ -2677,7 +2676,7 @@ namespace ObdeDex
             this.label295,
             this.label296});
             this.tabPage20.Name = "tabPage20";
-            this.tabPage20.Text = "策略查詢/刪除";
+            this.tabPage20.Text = "策略查詢";
             this.label301.AutoSize = true;
             this.label301.Location = new System.Drawing.Point(8, 14);
             this.label301.Text = "策略查詢:";
@@ -2783,9 +2782,9 @@ namespace ObdeDex
             this.btn_Kline.Click += new System.EventHandler(this.btn_Kline_Click);
             this.label307.AutoSize = true;
             this.label307.Location = new System.Drawing.Point(8, 74);
-            this.label307.Text = "日期照原樣送出";
+            this.label307.Text = "起迄日期照輸入文字送出";
             this.label298.AutoSize = true;
-            this.label298.Location = new System.Drawing.Point(109, 74);
+            this.label298.Location = new System.Drawing.Point(161, 74);
             this.label298.Text = "回覆顯示在下方回覆訊息";
             this.ClientSize = new System.Drawing.Size(1280, 860);
             this.Controls.AddRange(new System.Windows.Forms.Control[] {
