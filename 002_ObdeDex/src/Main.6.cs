@@ -58,7 +58,6 @@ namespace ObdeDex
                     cboAccountList.Items.Clear();
                     cboAccountList.Items.AddRange(accounts);
                     strLoginAccount = accounts.FirstOrDefault() ?? "";
-                    if (accounts.Length > 0) cboAccountList.SelectedIndex = 0;
                     return;
                 }
                 txtResult.AppendText(objResult switch
