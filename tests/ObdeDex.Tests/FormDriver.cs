@@ -19,7 +19,7 @@ namespace ObdeDex.Tests
 
         public FormDriver() : this(true) { }
 
-        public FormDriver(bool login)
+        internal FormDriver(bool login)
         {
             var shown = new ManualResetEventSlim();
             ui = new Thread(() =>
