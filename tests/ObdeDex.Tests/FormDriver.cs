@@ -36,7 +36,7 @@ namespace ObdeDex.Tests
             Click("btnOpen");
             Login(Account, "secret");
             if (!WaitFor(() => On(() => Find<ComboBox>("cboAccountList").Items.Count > 0))) throw new TimeoutException("no login reply");
-            On(() => Find<ComboBox>("cboAccountList").SelectedIndex = 0);
+            Select("cboAccountList", 0);
         }
 
         public T On<T>(Func<T> f) => (T)Form.Invoke(f);
@@ -46,6 +46,7 @@ namespace ObdeDex.Tests
 
         public void Set(string name, string text) => On(() => Find<Control>(name).Text = text);
         public string Text(string name) => On(() => Find<Control>(name).Text);
+        public void Select(string combo, int index) => On(() => Find<ComboBox>(combo).SelectedIndex = index);
         public object[] Items(string name) => On(() => Find<ComboBox>(name).Items.Cast<object>().ToArray());
 
         public void Login(string account, string password)

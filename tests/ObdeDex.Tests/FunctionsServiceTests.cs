@@ -33,7 +33,7 @@ namespace ObdeDex.Tests
             f.Set("txtStkCode", "2454");
             f.Set("txtOrderQty", "3");
             f.Set("txtPrice", "612");
-            f.On(() => f.Find<ComboBox>("cboTimeInforce").SelectedIndex = 2);
+            f.Select("cboTimeInforce", 2);
             string reply = f.Reply("btnStkOrder", "CORP.StkCorpOrder");
             Assert.StartsWith("CORP.StkCorpOrder: YuantaAPIData.S_CORP_STK_ODR_2 1筆 (BuyOrSell=S, AccountNo=7654321, ", reply);
             Assert.Contains("Amount=3,", reply);
@@ -69,7 +69,7 @@ namespace ObdeDex.Tests
         [Fact]
         public void StockSearchFindsAListedStockOfItsMarket()
         {
-            f.On(() => f.Find<ComboBox>("cboStkInfoNo2").SelectedIndex = 1);
+            f.Select("cboStkInfoNo2", 1);
             f.Set("txtStkInfoStkCode2", "6488");
             string reply = f.Reply("btnStkInfo", "MKT.SearchStockInfo");
             Assert.Contains("(MarketNo=1, StkCode=6488, ", reply);
@@ -81,7 +81,7 @@ namespace ObdeDex.Tests
         [Fact]
         public void StockSearchOfAnUnknownCodeFindsNothing()
         {
-            f.On(() => f.Find<ComboBox>("cboStkInfoNo2").SelectedIndex = 0);
+            f.Select("cboStkInfoNo2", 0);
             f.Set("txtStkInfoStkCode2", "9999");
             string reply = f.Reply("btnStkInfo", "MKT.SearchStockInfo");
             Assert.Contains("(MarketNo=0, StkCode=9999, ", reply);

@@ -11,16 +11,15 @@ namespace ObdeDex.Tests
 
         public QueryTests(FormDriver driver) { f = driver; }
 
-        void Choose(string combo, int index) => f.On(() => f.Find<ComboBox>(combo).SelectedIndex = index);
 
         [Fact]
         public void StockInformationAnswersEveryAddedLine()
         {
             f.Set("txtInfo2", "");
-            Choose("cboStkInfoNo2", 1);
+            f.Select("cboStkInfoNo2", 1);
             f.Set("txtStkInfoStkCode2", "6488");
             f.Click("btnStkInfoAdd2");
-            Choose("cboStkInfoNo2", 0);
+            f.Select("cboStkInfoNo2", 0);
             f.Set("txtStkInfoStkCode2", "2454");
             f.Click("btnStkInfoAdd2");
             string reply = f.Reply("btnGetStkNameList", "1 6488 ", "0 2454 ");
@@ -32,7 +31,7 @@ namespace ObdeDex.Tests
         [Fact]
         public void TickDetailEchoesMarketAndCode()
         {
-            Choose("cboStktickMarkNo", 1);
+            f.Select("cboStktickMarkNo", 1);
             f.Set("txtStktickStkCode", "5483");
             f.Set("txtStktickCount", "3");
             Assert.Contains("當日分時明細查詢: 1 5483\r\n", f.Reply("btnStktick", "當日分時明細查詢: 1 5483"));
@@ -41,7 +40,7 @@ namespace ObdeDex.Tests
         [Fact]
         public void PriceClassificationEchoesMarketAndCode()
         {
-            Choose("cboStktickMarkNo", 1);
+            f.Select("cboStktickMarkNo", 1);
             f.Set("txtStktickStkCode", "5483");
             string reply = f.Reply("btnStkPrice", "分價量表查詢:", " 1 5483\r\n");
             Assert.StartsWith("分價量表查詢:", reply);
@@ -51,7 +50,7 @@ namespace ObdeDex.Tests
         [Fact]
         public void KLineEchoesMarketAndCode()
         {
-            Choose("cbo_klineMrket", 1);
+            f.Select("cbo_klineMrket", 1);
             f.Set("txt_kilne", "6488");
             Assert.StartsWith("K線查詢:\r\n1 6488\r\n", f.Reply("btn_Kline", "K線查詢:\r\n1 6488\r\n"));
         }
@@ -59,7 +58,7 @@ namespace ObdeDex.Tests
         [Fact]
         public void UnrealizedGainLossListsTheStockOfTheAccount()
         {
-            Choose("cboUnGainLossNo", 1);
+            f.Select("cboUnGainLossNo", 1);
             f.Set("txtUnGainLossStkCode", "6488");
             string reply = f.Reply("btnUnGainLoss", "未實現損益明細查詢:\r\n" + Acct, " 1 6488 ");
             Assert.StartsWith("未實現損益明細查詢:\r\n" + Acct + " ", reply);
@@ -131,8 +130,8 @@ namespace ObdeDex.Tests
         [Fact]
         public void FuturesInterestRepliesWithTheChosenTypeAndCurrency()
         {
-            Choose("cboType", 1);
-            Choose("cboCurrency", 1);
+            f.Select("cboType", 1);
+            f.Select("cboCurrency", 1);
             string expected = $"GetFutInterestStore: 帳號 {Acct}, 類別 2, 幣別 USD\r\n";
             Assert.Equal(expected, f.Reply("btnFutInterestStore_odd", expected));
         }

@@ -21,7 +21,7 @@ namespace ObdeDex.Tests
         void Add(string box, string button, string marketCombo, string codeBox, string code)
         {
             f.Set(box, "");
-            f.On(() => f.Find<ComboBox>(marketCombo).SelectedIndex = 1);
+            f.Select(marketCombo, 1);
             f.Set(codeBox, code);
             f.Click(button);
             Assert.Equal($"上櫃,{code}\r\n", f.Text(box));

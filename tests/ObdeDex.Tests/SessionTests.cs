@@ -11,7 +11,7 @@ namespace ObdeDex.Tests
         {
             using (var f = new FormDriver(false))
             {
-                f.On(() => f.Find<ComboBox>("cboEnvironment").SelectedIndex = 1);
+                f.Select("cboEnvironment", 1);
                 Assert.Contains("Test", f.Reply("btnOpen", "Test"));
             }
         }

@@ -10,20 +10,12 @@ namespace ObdeDex.Tests
     /// Strategies sent, listed and deleted through the form; each test checks its own strategy by the
     /// number the send's reply gives it.
     /// </summary>
-    public class StrategyTests : IClassFixture<StrategyTests.LoggedIn>
+    public class StrategyTests : IClassFixture<FormDriver>
     {
-        /// <summary>One logged-in form for the class (FormDriver has two public constructors, which a fixture may not).</summary>
-        public sealed class LoggedIn : IDisposable
-        {
-            public readonly FormDriver Driver = new FormDriver();
-            public void Dispose() => Driver.Dispose();
-        }
-
         readonly FormDriver f;
 
-        public StrategyTests(LoggedIn form) { f = form.Driver; }
+        public StrategyTests(FormDriver f) { this.f = f; }
 
-        void Select(string combo, int index) => f.On(() => f.Find<ComboBox>(combo).SelectedIndex = index);
 
         /// <summary>Clicks the send button and returns the strategy number of the reply that names msg.</summary>
         string Send(string button, string msg)
@@ -35,7 +27,7 @@ namespace ObdeDex.Tests
 
         string SendSto(string code)
         {
-            Select("cbomkNoSTO", 1);
+            f.Select("cbomkNoSTO", 1);
             f.Set("txtStkSTO", code);
             return Send("btnSTO", "新增條件單 上櫃," + code);
         }
@@ -43,7 +35,7 @@ namespace ObdeDex.Tests
         /// <summary>The line of strategy no of the type in the query (or history) of cboStrategyType's item typeIndex and the code; null when not listed.</summary>
         string Listed(string button, int typeIndex, string code, string type, string no)
         {
-            Select("cboStrategyType", typeIndex);
+            f.Select("cboStrategyType", typeIndex);
             f.Set("txtCSstock", code);
             var text = f.Reply(button, "策略查詢:");
             return text.Split('\n').FirstOrDefault(l => l.StartsWith($"{FormDriver.Account} {type} {no} "));
@@ -53,7 +45,7 @@ namespace ObdeDex.Tests
 
         void Delete(string no)
         {
-            Select("cboStrategyType_Del", 0);
+            f.Select("cboStrategyType_Del", 0);
             f.Set("txtStrategyNo_Del", no);
             var reply = f.Reply("btnDelete", "刪除條件單 " + no);
             Assert.Contains($"成功 {no} ", reply);
@@ -77,8 +69,8 @@ namespace ObdeDex.Tests
             f.Click("btnSadd");
             Assert.Contains("上市,MLEG,成交價,1,100,100", f.Text("txtM"));
             Assert.Contains("上市,SLEG,成交價,1,100,100", f.Text("txtS"));
-            Select("cboDayTrade", dayTrade);
-            Select("cbomkNoS", 1);
+            f.Select("cboDayTrade", dayTrade);
+            f.Select("cbomkNoS", 1);
             f.Set("txtOrderStkM", code);
             f.Set("txtOrderStkS", code + "S");
             return Query(4, code, "多空單", Send("btnMS", "新增多空單 上市," + code));
@@ -90,7 +82,7 @@ namespace ObdeDex.Tests
         [Fact]
         public void MlpIsAcceptedForTheTypedStock()
         {
-            Select("cbomkNoMLP", 2);
+            f.Select("cbomkNoMLP", 2);
             f.Set("txtStkMLP", "MLP772");
             Assert.Matches(@"^\d+$", Send("btnMLP", "新增兩壓單 期貨,MLP772"));
         }
@@ -98,7 +90,7 @@ namespace ObdeDex.Tests
         [Fact]
         public void OcoIsAcceptedForItsFirstConditionStock()
         {
-            Select("cbomkNoOCOs1", 1);
+            f.Select("cbomkNoOCOs1", 1);
             f.Set("txtStkOCO1", "OCO773");
             Assert.Matches(@"^\d+$", Send("btnOCO", "新增OCO單 上櫃,OCO773"));
         }
@@ -107,8 +99,8 @@ namespace ObdeDex.Tests
         public void SpiderSendsTheConditionLineItsAddButtonWrote()
         {
             f.Set("txtSP", "");
-            Select("comboBox3", 1);
-            Select("comboBox2", 2);
+            f.Select("comboBox3", 1);
+            f.Select("comboBox2", 2);
             f.Set("textBox5", "SPLEG");
             f.Set("textBox4", "-1");
             f.Set("textBox3", "55");
@@ -169,7 +161,7 @@ namespace ObdeDex.Tests
                 f.Set("txtSP", line);
                 Assert.ThrowsAny<Exception>(() => f.Click("btnSpider"));
             }
-            Select("cboStrategyType", 5);
+            f.Select("cboStrategyType", 5);
             f.Set("txtCSstock", "R3782");
             Assert.DoesNotContain("R3782", f.Reply("btn_ConditionStrategy", "有效策略查詢:"));
         }
