@@ -47,6 +47,13 @@ namespace ObdeDex.Tests
         public void Set(string name, string text) => On(() => Find<Control>(name).Text = text);
         public string Text(string name) => On(() => Find<Control>(name).Text);
         public void Select(string combo, int index) => On(() => Find<ComboBox>(combo).SelectedIndex = index);
+        /// <summary>Checks the given index flags in lstIndexValue and unchecks the others.</summary>
+        public void CheckIndexFlags(params string[] flags) => On(() =>
+        {
+            var list = Find<CheckedListBox>("lstIndexValue");
+            for (int i = 0; i < list.Items.Count; i++) list.SetItemChecked(i, flags.Contains(list.Items[i].ToString()));
+        });
+
         public object[] Items(string name) => On(() => Find<ComboBox>(name).Items.Cast<object>().ToArray());
 
         public void Login(string account, string password)

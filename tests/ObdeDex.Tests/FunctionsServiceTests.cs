@@ -15,11 +15,7 @@ namespace ObdeDex.Tests
         [InlineData("btnGetRealReportMerge", "ACCT.GetRealReportMerge")]
         public void RealReportSendsOneRowPerCheckedIndex(string button, string service)
         {
-            f.On(() =>
-            {
-                var list = f.Find<CheckedListBox>("lstIndexValue");
-                for (int i = 0; i < list.Items.Count; i++) list.SetItemChecked(i, list.Items[i].ToString() != "28");
-            });
+            f.CheckIndexFlags("22", "29");
             string reply = f.Reply(button, service);
             Assert.StartsWith(service + ": YuantaAPIData.M_ACCT 2筆 ", reply);
             Assert.Contains($"(Account={FormDriver.Account}, Index=22) (Account={FormDriver.Account}, Index=29)", reply);

@@ -55,11 +55,7 @@ namespace ObdeDex.Tests
         public void WatchListSubscribesOneRowPerCheckedIndexFlag()
         {
             Add("txtWatchlist", "btnWathlistAdd", "cboWatchlistMarketNo", "txtWatchlistStkCode", "QW01");
-            f.On(() =>
-            {
-                var list = f.Find<CheckedListBox>("lstIndexValue");
-                for (int i = 0; i < list.Items.Count; i++) list.SetItemChecked(i, list.Items[i].ToString() != "28");
-            });
+            f.CheckIndexFlags("22", "29");
             string reply = SubscribeThenUnsubscribe("btnSubWatchlist", "btnUnsubWatchlist", "UnSubscribeWatchlist", "上櫃,QW01", 2);
             Assert.Equal(2, Regex.Matches(reply, "WatchList指定欄位訂閱結果").Count);
             Assert.Contains($"{FormDriver.Account},上櫃,QW01,FLAG22:", reply);
