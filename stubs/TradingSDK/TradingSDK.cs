@@ -18,7 +18,7 @@ namespace YuantaOneAPI
     public class YuantaSparkAPITrader : IDisposable
     {
         // What the servers keep: the open sessions, each account's subscriptions and the strategies.
-        static readonly List<YuantaSparkAPITrader> openTraders = new List<YuantaSparkAPITrader>();
+        internal static readonly List<YuantaSparkAPITrader> openTraders = new List<YuantaSparkAPITrader>();
         static readonly Dictionary<string, List<(string Kind, Quote Item)>> subscriptions = new Dictionary<string, List<(string, Quote)>>();
         static readonly List<HisConditionStrategy> strategies = new List<HisConditionStrategy>();
         static int lastStrategyNo;
@@ -392,6 +392,7 @@ namespace YuantaOneAPI
     /// <summary>
     /// The web service API: v_Set_Table and v_Set_Value keep inputs (a set after a call starts a new batch), each
     /// call computes a reply from them, kept for g_BindingSource(service) and g_DataTable(result name).
+    /// CORP.IsQuoteConnected_2 takes no input: it answers 報價已連線 while a trader session is open, else 報價未連線.
     /// </summary>
     public static class Functions
     {
@@ -453,7 +454,13 @@ namespace YuantaOneAPI
                 string message = $"{service}: " + string.Join("; ", tables.Select(t => $"{t.Key} {t.Value.Rows.Count}筆 " +
                     string.Join(" ", t.Value.Rows.Cast<DataRow>().Select(r => "(" + Describe(t.Value.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => r[c])) + ")"))));
                 if (values.Count > 0) message += (tables.Count > 0 ? "; " : "") + Describe(values);
-                if (service == "MKT.SearchStockInfo")
+                if (service == "CORP.IsQuoteConnected_2")
+                {
+                    result.Columns.Add("Message", typeof(string));
+                    lock (YuantaSparkAPITrader.openTraders) result.Rows.Add(YuantaSparkAPITrader.openTraders.Count > 0 ? "報價已連線" : "報價未連線");
+                    message = $"{service}: {result.Rows[0][0]}";
+                }
+                else if (service == "MKT.SearchStockInfo")
                 {
                     result.Columns.Add("StkCode", typeof(string));
                     result.Columns.Add("StkName", typeof(string));

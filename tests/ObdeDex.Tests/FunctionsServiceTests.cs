@@ -59,7 +59,7 @@ namespace ObdeDex.Tests
         [Fact]
         public void QuoteConnectionCheckReplies()
         {
-            Assert.StartsWith("CORP.IsQuoteConnected_2:", f.Reply("btnCheckQuote", "CORP.IsQuoteConnected_2"));
+            Assert.Equal("CORP.IsQuoteConnected_2: 報價已連線", f.Reply("btnCheckQuote", "CORP.IsQuoteConnected_2"));
         }
 
         [Fact]

@@ -56,6 +56,7 @@ namespace ObdeDex.Tests
             {
                 f.Click("btnClose");
                 Assert.True(FormDriver.WaitFor(() => f.Items("cboAccountList").Length == 0));
+                Assert.Equal("CORP.IsQuoteConnected_2: 報價未連線", f.Reply("btnCheckQuote", "CORP.IsQuoteConnected_2"));
                 f.Login(FormDriver.Account, "secret");
                 Thread.Sleep(1000);
                 Assert.Empty(f.Items("cboAccountList"));
