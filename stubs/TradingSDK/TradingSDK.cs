@@ -451,16 +451,17 @@ namespace YuantaOneAPI
             lock (tables)
             {
                 var result = new DataTable(resultName);
-                string message = $"{service}: " + string.Join("; ", tables.Select(t => $"{t.Key} {t.Value.Rows.Count}筆 " +
-                    string.Join(" ", t.Value.Rows.Cast<DataRow>().Select(r => "(" + Describe(t.Value.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => r[c])) + ")"))));
-                if (values.Count > 0) message += (tables.Count > 0 ? "; " : "") + Describe(values);
                 if (service == "CORP.IsQuoteConnected_2")
                 {
                     result.Columns.Add("Message", typeof(string));
                     lock (YuantaSparkAPITrader.openTraders) result.Rows.Add(YuantaSparkAPITrader.openTraders.Count > 0 ? "報價已連線" : "報價未連線");
-                    message = $"{service}: {result.Rows[0][0]}";
+                    Answer(service, $"{service}: {result.Rows[0][0]}", result);
+                    return;
                 }
-                else if (service == "MKT.SearchStockInfo")
+                string message = $"{service}: " + string.Join("; ", tables.Select(t => $"{t.Key} {t.Value.Rows.Count}筆 " +
+                    string.Join(" ", t.Value.Rows.Cast<DataRow>().Select(r => "(" + Describe(t.Value.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => r[c])) + ")"))));
+                if (values.Count > 0) message += (tables.Count > 0 ? "; " : "") + Describe(values);
+                if (service == "MKT.SearchStockInfo")
                 {
                     result.Columns.Add("StkCode", typeof(string));
                     result.Columns.Add("StkName", typeof(string));
