@@ -261,9 +261,9 @@ namespace ObdeDex
             this.cbo_klineMrket.SelectedIndex = 0;
             this.BindOrderCombo<KLineType>(cbo_klinetype);
 
-            // The version comes from the API DLL in the current working directory, not the
-            // executable's folder. The constructor therefore needs the DLL to be present there.
-            this.Text += " " + System.Diagnostics.FileVersionInfo.GetVersionInfo(System.IO.Directory.GetCurrentDirectory() + @"\YuantaSparkAPI.dll").FileVersion.ToString();
+            // The version comes from the API DLL in the program's own folder, whatever the working
+            // directory.
+            this.Text += " " + System.Diagnostics.FileVersionInfo.GetVersionInfo(System.AppContext.BaseDirectory + @"\YuantaSparkAPI.dll").FileVersion.ToString();
         }
 
         #region Form事件

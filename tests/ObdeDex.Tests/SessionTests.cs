@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -6,6 +8,19 @@ namespace ObdeDex.Tests
 {
     public class SessionTests
     {
+        [Fact]
+        public void TheFormStartsFromAnotherWorkingDirectory()
+        {
+            string folder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.GetTempPath();
+            try
+            {
+                using (var f = new FormDriver(false))
+                    Assert.StartsWith("ObdeDex ", f.On(() => f.Form.Text));
+            }
+            finally { Environment.CurrentDirectory = folder; }
+        }
+
         [Fact]
         public void OpenRepliesWithTheChosenEnvironment()
         {
