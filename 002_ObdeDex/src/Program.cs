@@ -30,10 +30,9 @@ namespace ObdeDex
 
                     StrategyCondition2 strategyCondition;
 
-                    // TryParse's result is ignored, so an unrecognised condition name leaves
-                    // strategyCondition at the enum's default value instead of failing; the other
-                    // fields use Parse and throw on bad text.
-                    Enum.TryParse(svalue[2], out strategyCondition);
+                    // Like the other fields, the condition name is parsed with Parse, so an
+                    // unrecognised name throws and nothing is sent.
+                    strategyCondition = (StrategyCondition2)Enum.Parse(typeof(StrategyCondition2), svalue[2]);
 
                     // Each line is "market,code,condition,direction,value,price", for example
                     // "X,2330,Y,1,100,580.5" gives Direction 1, Value 100 and Price 580.5 (X and Y
@@ -102,7 +101,7 @@ namespace ObdeDex
             List<SpiderStrategySettings> lstM_StrategyCondition = new List<SpiderStrategySettings>();
 
             // Same line format and parsing rules as the spider button: six comma-separated fields,
-            // a silent default for an unknown condition and an exception for any other bad field.
+            // an exception for an unknown condition or any other bad field.
             for (i = 0; i < stmp.Length; i++)
             {
                 if (stmp[i].ToString().Trim() != "" && stmp[i].ToString().IndexOf(',') >= 0)
@@ -111,7 +110,7 @@ namespace ObdeDex
 
                     StrategyCondition2 strategyCondition;
 
-                    Enum.TryParse(svalue[2], out strategyCondition);
+                    strategyCondition = (StrategyCondition2)Enum.Parse(typeof(StrategyCondition2), svalue[2]);
 
                     lstM_StrategyCondition.Add(new SpiderStrategySettings()
                     {
@@ -139,7 +138,7 @@ namespace ObdeDex
 
                     StrategyCondition2 strategyCondition;
 
-                    Enum.TryParse(svalue[2], out strategyCondition);
+                    strategyCondition = (StrategyCondition2)Enum.Parse(typeof(StrategyCondition2), svalue[2]);
 
                     lstS_StrategyCondition.Add(new SpiderStrategySettings()
                     {

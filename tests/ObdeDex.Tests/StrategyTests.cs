@@ -149,18 +149,17 @@ namespace ObdeDex.Tests
             Assert.Contains(" 買進,1:上市,R1LEG,買價,1,2,3 ", SpiderWith("no comma here\r\n上市,R1LEG,買價,1,2,3\r\n", "R1780"));
 
         [Fact]
-        public void AnUnknownConditionNameFallsBackToTheFirstCondition() =>
-            Assert.Contains(":上市,R2LEG,成交價,1,2,3 ", SpiderWith("上市,R2LEG,不明,1,2,3", "R2781"));
-
-        [Fact]
-        public void ABadNumberStopsTheSend()
+        public void ABadNumberOrAnUnknownConditionStopsTheSend()
         {
             f.Set("txtOrderStkSP", "R3782");
-            foreach (var line in new[] { "上市,R3LEG,買價,x,2,3", "上市,R3LEG,買價,1,x,3", "上市,R3LEG,買價,1,2,x" })
+            foreach (var line in new[] { "上市,R3LEG,買價,x,2,3", "上市,R3LEG,買價,1,x,3", "上市,R3LEG,買價,1,2,x", "上市,R3LEG,不明,1,2,3" })
             {
                 f.Set("txtSP", line);
                 Assert.ThrowsAny<Exception>(() => f.Click("btnSpider"));
             }
+            f.Set("txtOrderStkM", "R3782");
+            f.Set("txtM", "上市,R3LEG,不明,1,2,3");
+            Assert.ThrowsAny<Exception>(() => f.Click("btnMS"));
             f.Select("cboStrategyType", 5);
             f.Set("txtCSstock", "R3782");
             Assert.DoesNotContain("R3782", f.Reply("btn_ConditionStrategy", "有效策略查詢:"));
