@@ -381,11 +381,14 @@ namespace ObdeDex
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            // The logout handler only queues its work through BeginInvoke. Close and Dispose below
-            // therefore run before the queued LogOut executes.
+            // The logout handler only queues its work through BeginInvoke. Close and Dispose are
+            // queued behind it, so the queued LogOut runs first.
             btnLogout_Click(null, null);
-            objYuantaSparkAPI.Close();//關閉程式
-            objYuantaSparkAPI.Dispose();//釋放物件
+            BeginInvoke(new System.Action(() =>
+            {
+                objYuantaSparkAPI.Close();//關閉程式
+                objYuantaSparkAPI.Dispose();//釋放物件
+            }));
         }
 
         private void btnOpen_Click(object sender, EventArgs e)
