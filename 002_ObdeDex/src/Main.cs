@@ -1473,11 +1473,11 @@ namespace ObdeDex
             });
 
 
-            // The last row of the result is checked. If the result has no rows, ival is 0 and
-            // Rows[-1] throws IndexOutOfRangeException.
+            // The last row of the result is checked. A result with no rows gives no code, which
+            // counts as not found below.
             DataTable dt1 = YuantaOneAPI.Functions.g_DataTable("SEARCH_STOCK_INFO");
             int ival = dt1.Rows.Count;
-            string sval = dt1.Rows[ival-1][0].ToString();
+            string sval = ival > 0 ? dt1.Rows[ival-1][0].ToString() : null;
             // Column 0 of the last row must equal the searched code exactly, case and spaces
             // included, for the stock to count as found. On a mismatch both boxes are set and the
             // method returns early.

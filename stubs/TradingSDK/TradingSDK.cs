@@ -470,7 +470,6 @@ namespace YuantaOneAPI
                         var found = StockList.Find(r.Table.Columns.Contains("MarketNo") && r["MarketNo"] != DBNull.Value ? (enumMarketType?)Convert.ToInt32(r["MarketNo"]) : null, $"{r["StkCode"]}");
                         if (found != null) result.Rows.Add(found[1], found[2]);
                     }
-                    if (result.Rows.Count == 0) result.Rows.Add("", "");
                     message += " => " + string.Join(";", result.Rows.Cast<DataRow>().Select(r => $"{r[0]} {r[1]}"));
                 }
                 else
