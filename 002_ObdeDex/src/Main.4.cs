@@ -19,9 +19,9 @@ namespace ObdeDex
             try
             {
                 strResult = strResult + "分時明細訂閱結果: \r\n";
-                // The time is printed without zero padding, so for example 9, 5, 3 and 40 print as
-                // 9:5:3.40, not 09:05:03.040.
-                strResult = strResult + String.Format("{0},{1},{2},{3},{4}:{5}:{6}.{7},{8},{9},{10},{11},{12},{13}\r\n",
+                // Hours, minutes and seconds are printed without zero padding and milliseconds as
+                // three digits, so for example 9, 5, 3 and 40 print as 9:5:3.040.
+                strResult = strResult + String.Format("{0},{1},{2},{3},{4}:{5}:{6}.{7:D3},{8},{9},{10},{11},{12},{13}\r\n",
                                                        result.Key, result.MarketType, result.StkCode, result.SerialNo, result.Time.bytHour, result.Time.bytMin, result.Time.bytSec, result.Time.ushtMSec, result.BuyPrice, result.SellPrice, result.DealPrice, result.DealVol, result.InOutFlag, result.Type);
             }
             catch
@@ -67,9 +67,9 @@ namespace ObdeDex
             try
             {
                 strResult = strResult + "個股盤前資訊訂閱結果: \r\n";
-                // Same unpadded time layout as the tick output, placed between the tick volume and
-                // the trade status.
-                strResult = strResult + String.Format("{0},{1},{2},{3},{4},{5}:{6}:{7}.{8},{9}\r\n",
+                // Same time layout as the tick output, placed between the tick volume and the trade
+                // status.
+                strResult = strResult + String.Format("{0},{1},{2},{3},{4},{5}:{6}:{7}.{8:D3},{9}\r\n",
                                                             result.Key, result.MarketType, result.StkCode, result.DealPrice, result.TickVol, result.Time.bytHour, result.Time.bytMin, result.Time.bytSec, result.Time.ushtMSec, result.TradeStatus);
             }
             catch
@@ -95,7 +95,7 @@ namespace ObdeDex
                                                             result.Key, result.MarketType, result.StkCode, result.IndexFlag);
                 // The time is unpadded here as well, so fields of different widths do not line up
                 // across lines.
-                strResult = strResult + String.Format("{0}:{1}:{2}.{3}\r\n",
+                strResult = strResult + String.Format("{0}:{1}:{2}.{3:D3}\r\n",
                                                         result.TradeTime.bytHour, result.TradeTime.bytMin, result.TradeTime.bytSec, result.TradeTime.ushtMSec);
             }
             catch
@@ -344,10 +344,8 @@ namespace ObdeDex
             string strResult = string.Empty;
             try
             {
-                // Count is read without a null check here, so a null ReversalReportList throws and
-                // returns an empty string instead of a header with no rows, unlike the other
-                // queries.
-                strResult += String.Format("沖銷明細查詢: {0}筆\r\n", result.ReversalReportList.Count);
+                // As in the other queries, a null ReversalReportList gives a header with no rows.
+                strResult += String.Format("沖銷明細查詢: {0}筆\r\n", result.ReversalReportList?.Count);
 
                 result.ReversalReportList?.ForEach(delegate (ReversalReport r)
                 {

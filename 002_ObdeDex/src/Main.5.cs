@@ -31,10 +31,10 @@ namespace ObdeDex
                 {
                     strResult += x.Account + ",";
                     TYuantaDate yuantaDate = x.TradeDate;
-                    // Dates and times are printed straight from their parts with no zero padding.
-                    // A date of year 2024, month 3, day 5 shows as 2024/3/5, and a time of 9 h 5
-                    // min 7 s 30 ms shows as 9:5:7.30. Text built this way does not sort or
-                    // compare as dates.
+                    // Dates and times are printed straight from their parts with no zero padding,
+                    // but for milliseconds, which take three digits. A date of year 2024, month 3,
+                    // day 5 shows as 2024/3/5, and a time of 9 h 5 min 7 s 30 ms shows as
+                    // 9:5:7.030. Text built this way does not sort or compare as dates.
                     strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay},";
                     // Field order in each interpolated row is the only record of column meaning,
                     // since no header row is written. Reordering, adding or removing a field
@@ -46,14 +46,14 @@ namespace ObdeDex
                     // accept, update.
                     yuantaDate = x.AcceptDate;
                     TYuantaTime yuantaTime = x.AcceptTime;
-                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec},";
+                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec:D3},";
                     // ReduceFlag and Reduce_Flag are separate members and both are printed.
                     strResult += $"{x.OrderNo},{x.ErrorNo},{x.ErrorMessage},{x.Seller},{x.Channel},{x.APCode},{x.OTax},{x.OCharge},{x.ODueAmt},{x.CancelFlag}," +
                                  $"{ x.ReduceFlag},{x.TraditionFlag},{x.BasketNo},{x.TradeCurrency},{x.Time_in_Force},{x.Order_Success},{x.Reduce_Flag}," +
                                  $"{x.Chg_Prz_Flag},{x.TSE_Cancel},{x.CancelQty},";
                     yuantaDate = x.UpdateDate;
                     yuantaTime = x.UpdateTime;
-                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec}\r\n";
+                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec:D3}\r\n";
                 });
 
                 strResult += "現貨成交筆數: " + result.StkTradeList.Count.ToString() + "\r\n";
@@ -77,7 +77,7 @@ namespace ObdeDex
                                  $"{x.AfterQty},{x.OkQty},{x.OrderStatus},";
                     yuantaDate = x.AcceptDate;
                     TYuantaTime yuantaTime = x.AcceptTime;
-                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec},";
+                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec:D3},";
                     strResult += $"{x.ErrorNo},{x.ErrorMessage},{x.OrderNo},{x.ProductType},{x.Seller},{x.TotalMatFee},{x.TotalMatExchTax},{x.TotalMatPremium}," +
                                  $"{x.DayTradeID},{x.CancelFlag},{ x.ReduceFlag},{x.StkName1},{x.StkName2},{x.TraditionFlag},{x.TRID},{x.CurrencyType}," +
                                  $"{x.CurrencyType2},{x.BasketNo},{x.MarketNo1},{x.StkCode1},{x.MarketNo2},{x.StkCode2}\r\n";
@@ -92,7 +92,7 @@ namespace ObdeDex
                     strResult += $"{x.Account},{x.MarketNo},{x.MarketName},{x.Commodity1},{x.SettlementMonth1},{x.BuySellKind1},{x.OkQty},{x.MatchPrice1},{x.MatchPrice2},";
                     TYuantaTime yuantaTime = x.MatchTime;
                     TYuantaDate yuantaDate = x.MatchDate;
-                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec},";
+                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec:D3},";
                     strResult += $"{x.OrderNo},{x.StrikePrice1},{x.Commodity2},{x.SettlementMonth2},{x.BuySellKind2},{x.StrikePrice2},{x.RecType},{x.ProductType}," +
                                  $"{x.OrderPrice},{x.StkName1},{x.StkName2},{x.DayTradeID},{x.SprMatchPrice},{x.TRID},{x.CurrencyType},{x.CurrencyType2},{x.SubNo}\r\n";
                 });
@@ -125,7 +125,7 @@ namespace ObdeDex
                                  $"{x.TouchPrice},{x.OrderQty},{x.OkQty},{x.OrderStatus},";
                     yuantaDate = x.AcceptDate;
                     TYuantaTime yuantaTime = x.AcceptTime;
-                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec},";
+                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec:D3},";
                     strResult += $"{x.ErrorNo},{x.ErrorMessage},{x.OrderNo},{x.DayTradeID},{x.CancelFlag},{ x.ReduceFlag},{x.UtPrice},{x.UtPrice2}," +
                                  $"{x.MinPrice2},{x.UtPrice4},{x.UtPrice5},{x.UtPrice6},{x.TraditionFlag},{x.BasketNo},{x.MarketNo1},{x.StkCode1},{x.CurrencyType}," +
                                  $"{x.CurrencyType2}\r\n";
@@ -139,7 +139,7 @@ namespace ObdeDex
                     strResult += $"{x.Account},{x.MarketNo},{x.MarketName},{x.CompanyNo},{x.SettlementMonth},{x.StkName},{x.BS},{x.OkQty},{x.OrderPrice},{x.MatchPrice},";
                     TYuantaDate yuantaDate = x.MatchDate;
                     TYuantaTime yuantaTime = x.MatchTime;
-                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec}," +
+                    strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec:D3}," +
                                  $"{x.OrderNo},{x.CurrencyType},{x.CurrencyType2}\r\n";
                 });
                 return strResult;

@@ -504,9 +504,9 @@ namespace ObdeDex
                     case enumQuoteIndexType.FLAG29:
                         WatchListAll_Flag29 flag29 = result.IndexFlag_29;
                         TYuantaTime l_Time = flag29.Time;
-                        // The time is printed without zero padding, so 9:05:03 and 7 ms come out
-                        // as "9:5:3.7".
-                        strResult += $"{l_Time.bytHour}:{l_Time.bytMin}:{l_Time.bytSec}.{l_Time.ushtMSec},";
+                        // Hours, minutes and seconds are printed without zero padding and
+                        // milliseconds as three digits, so 9:05:03 and 7 ms come out as "9:5:3.007".
+                        strResult += $"{l_Time.bytHour}:{l_Time.bytMin}:{l_Time.bytSec}.{l_Time.ushtMSec:D3},";
                         strResult += $"{flag29.TotalOutVol},{flag29.TotalInVol},{flag29.Deal},{flag29.Vol},{flag29.TotalVol},{flag29.TotalAmt}";
                         break;
                     default:
