@@ -1726,9 +1726,10 @@ namespace ObdeDex
             dt.Columns.Add("Value", typeof(decimal));
             
             // Values map by position to the twelve columns above. Direction and Balance are 0 and
-            // StkCode is empty.
-            dt.Rows.Add(Int32.Parse(txtPriceMLP.Text), 0, Int32.Parse(cboPriceTypeMLP.SelectedValue.ToString()), 
-                                        0, Int32.Parse(txtPullback_ValueMLP.Text), Int32.Parse(txtPullback_UintMLP.Text), Int32.Parse(cbomkNoMLP.SelectedValue.ToString()), 
+            // StkCode is empty. Quantity and time in force come from the STO boxes, as in
+            // btnMLP_Click.
+            dt.Rows.Add(Int32.Parse(txtOrderQtySTO.Text), 0, Int32.Parse(cboPriceTypeMLP.SelectedValue.ToString()), 
+                                        0, Int32.Parse(txtPullback_ValueMLP.Text), Int32.Parse(txtPullback_UintMLP.Text), GetTimeInforceValue(cobTimeInforceSTO.SelectedIndex), 
                                         txtStkMLP.Text, 0, Int32.Parse(cbomkNoMLP.SelectedValue.ToString()), "", decimal.Parse(txtPriceMLP.Text));
              
             Functions.v_Set_Table("YuantaAPIData.MLP2", dt);
@@ -1797,7 +1798,7 @@ namespace ObdeDex
             // the two legs share one validity window.
             dt2.Rows.Add(Int32.Parse(txtOrderQtyOCO2.Text), 0, Int32.Parse(cboPriceTypeOCO2.SelectedValue.ToString()), Int32.Parse(txtDirectionOCO2.Text),
                     Int32.Parse(cboTimeInforceOCO2.SelectedValue.ToString()), Int32.Parse(cboConditionsOCO2.SelectedValue.ToString()), cboOrderTypeOCO2.Text, Int64.Parse(txtEffTime2.Text), Int64.Parse(txtExpTime2.Text),
-                    txtStkOCO2.Text, 0, Int32.Parse(cbomkNoOCOo2.SelectedValue.ToString()), Decimal.Parse(txtValueOCO2.Text), txtStkOCO2.Text, "", "");
+                    txtStkOCO2.Text, 0, Int32.Parse(cbomkNoOCOs2.SelectedValue.ToString()), Decimal.Parse(txtValueOCO2.Text), txtStkOCO2.Text, "", "");
              
             Functions.v_Set_Table("YuantaAPIData.OCO2_2", dt2);
 
@@ -1822,7 +1823,7 @@ namespace ObdeDex
             dt.Columns.Add("StkAccount", typeof(string));
             dt.Columns.Add("LangType", typeof(enumLangType));
             dt.Columns.Add("MarketNo", typeof(Int32));
-            dt.Columns.Add("Value", typeof(Int32));
+            dt.Columns.Add("Value", typeof(decimal));
             dt.Columns.Add("Eligible_Quantity", typeof(Int32));
             dt.Columns.Add("StkCode", typeof(string));
 
@@ -1871,7 +1872,7 @@ namespace ObdeDex
 
             // Values map by position to the 21 columns, so fixed literals fill most fields. Only
             // the stock account text and txtM are taken from the form.
-            dt.Rows.Add(1, txtOrderStkM.Text, 1, 1, 1, 1, 1, 1, 1, 1, 1, txtOrderStkM.Text, 1, 0, txtM.Text, 1, 1, 1, 20,20,   1, 1);
+            dt.Rows.Add(1, txtOrderStkM.Text, 1, 1, 1, 1, 1, 1, 1, 1, 1, txtOrderStkM.Text, 1, 0, txtM.Text, 1, 1, 1, 20,20,   1);
 
             Functions.v_Set_Table("YuantaAPIData.MS2", dt);
 
@@ -1978,8 +1979,7 @@ namespace ObdeDex
 
 
         /// <summary>
-        /// This reads txtStkInfoStkCode and cboStkInfoNo, not the "2" controls on its own tab, so
-        /// it sends the same code as btnStkInfoAdd.
+        /// This reads the "2" controls on its own tab, txtStkInfoStkCode2 and cboStkInfoNo2.
         /// </summary>
         private void btnStkInfoAdd2_Click_Functions(object sender, EventArgs e)
         {
@@ -1988,7 +1988,7 @@ namespace ObdeDex
             dt.Columns.Add("StkCode", typeof(string));
             dt.Columns.Add("MarketNo", typeof(int));
 
-            dt.Rows.Add(txtStkInfoStkCode.Text, Int16.Parse(cboStkInfoNo.SelectedValue.ToString()));
+            dt.Rows.Add(txtStkInfoStkCode2.Text, Int16.Parse(cboStkInfoNo2.SelectedValue.ToString()));
 
             YuantaOneAPI.Functions.v_Set_Table("YuantaAPIData.STOCK_INFO_CODE", dt);
 
