@@ -1,4 +1,4 @@
-// Stand-in for the broker's trading SDK that 002_ObdeDex imports (namespace YuantaOneAPI), which can't be had,
+// Stand-in for the broker's trading SDK that ObdeDex imports (namespace YuantaOneAPI), which can't be had,
 // together with the broker's servers behind it. It runs in process with no network: the trader object answers
 // every request through OnResponse on a worker thread with a reply computed from the request, Functions keeps
 // the web service inputs and replies, and YuantaDataHelper reads the raw subscribed-list bytes.

@@ -1,5 +1,5 @@
-// Stand-in for the broker's trading SDK that 002_ObdeDex imports (namespace YuantaOneAPI), which can't be had.
-// This file: the enums, requests and results, shaped from how 002_ObdeDex builds and prints them.
+// Stand-in for the broker's trading SDK that ObdeDex imports (namespace YuantaOneAPI), which can't be had.
+// This file: the enums, requests and results, shaped from how ObdeDex builds and prints them.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
