@@ -400,16 +400,16 @@ namespace ObdeDex
             this.cboOrder3 = new System.Windows.Forms.ComboBox();
             this.label214 = new System.Windows.Forms.Label();
             this.label288 = new System.Windows.Forms.Label();
-            this.comboBox3 = new System.Windows.Forms.ComboBox();
+            this.cbomkNoCondSP = new System.Windows.Forms.ComboBox();
             this.label215 = new System.Windows.Forms.Label();
-            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.txtStkCondSP = new System.Windows.Forms.TextBox();
             this.label216 = new System.Windows.Forms.Label();
-            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.cboConditionsSP = new System.Windows.Forms.ComboBox();
             this.label217 = new System.Windows.Forms.Label();
-            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.txtDirectionSP = new System.Windows.Forms.TextBox();
             this.label218 = new System.Windows.Forms.Label();
             this.label219 = new System.Windows.Forms.Label();
-            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.txtValueSP = new System.Windows.Forms.TextBox();
             this.label220 = new System.Windows.Forms.Label();
             this.label221 = new System.Windows.Forms.Label();
             this.txtPriceSP = new System.Windows.Forms.TextBox();
@@ -452,19 +452,19 @@ namespace ObdeDex
             this.cboDayTrade = new System.Windows.Forms.ComboBox();
             this.label243 = new System.Windows.Forms.Label();
             this.label292 = new System.Windows.Forms.Label();
-            this.comboBox4 = new System.Windows.Forms.ComboBox();
+            this.cbomkNoCondMS = new System.Windows.Forms.ComboBox();
             this.label244 = new System.Windows.Forms.Label();
-            this.textBox12 = new System.Windows.Forms.TextBox();
+            this.txtStkCondMS = new System.Windows.Forms.TextBox();
             this.label245 = new System.Windows.Forms.Label();
-            this.comboBox5 = new System.Windows.Forms.ComboBox();
+            this.cboConditionsMS = new System.Windows.Forms.ComboBox();
             this.label246 = new System.Windows.Forms.Label();
-            this.textBox11 = new System.Windows.Forms.TextBox();
+            this.txtDirectionMS = new System.Windows.Forms.TextBox();
             this.label247 = new System.Windows.Forms.Label();
             this.label248 = new System.Windows.Forms.Label();
-            this.textBox10 = new System.Windows.Forms.TextBox();
+            this.txtValueMS = new System.Windows.Forms.TextBox();
             this.label249 = new System.Windows.Forms.Label();
             this.label250 = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.txtPriceMS = new System.Windows.Forms.TextBox();
             this.label251 = new System.Windows.Forms.Label();
             this.label252 = new System.Windows.Forms.Label();
             this.btnMadd = new System.Windows.Forms.Button();
@@ -2126,11 +2126,11 @@ namespace ObdeDex
             this.txtEffTime3,
             this.txtExpTime3,
             this.cboOrder3,
-            this.comboBox3,
-            this.textBox5,
-            this.comboBox2,
-            this.textBox4,
-            this.textBox3,
+            this.cbomkNoCondSP,
+            this.txtStkCondSP,
+            this.cboConditionsSP,
+            this.txtDirectionSP,
+            this.txtValueSP,
             this.txtPriceSP,
             this.btnSPadd,
             this.txtSP,
@@ -2205,34 +2205,34 @@ namespace ObdeDex
             this.label288.AutoSize = true;
             this.label288.Location = new System.Drawing.Point(51, 44);
             this.label288.Text = "市場別";
-            this.comboBox3.Location = new System.Drawing.Point(94, 40);
-            this.comboBox3.Name = "comboBox3";
+            this.cbomkNoCondSP.Location = new System.Drawing.Point(94, 40);
+            this.cbomkNoCondSP.Name = "cbomkNoCondSP";
             this.label215.AutoSize = true;
             this.label215.Location = new System.Drawing.Point(229, 44);
             this.label215.Text = "股票代碼";
-            this.textBox5.Location = new System.Drawing.Point(285, 40);
-            this.textBox5.Name = "textBox5";
-            this.textBox5.Text = "2330";
+            this.txtStkCondSP.Location = new System.Drawing.Point(285, 40);
+            this.txtStkCondSP.Name = "txtStkCondSP";
+            this.txtStkCondSP.Text = "2330";
             this.label216.AutoSize = true;
             this.label216.Location = new System.Drawing.Point(399, 44);
             this.label216.Text = "條件方式";
-            this.comboBox2.Location = new System.Drawing.Point(455, 40);
-            this.comboBox2.Name = "comboBox2";
+            this.cboConditionsSP.Location = new System.Drawing.Point(455, 40);
+            this.cboConditionsSP.Name = "cboConditionsSP";
             this.label217.AutoSize = true;
             this.label217.Location = new System.Drawing.Point(590, 44);
             this.label217.Text = "方向";
-            this.textBox4.Location = new System.Drawing.Point(620, 40);
-            this.textBox4.Name = "textBox4";
-            this.textBox4.Text = "1";
+            this.txtDirectionSP.Location = new System.Drawing.Point(620, 40);
+            this.txtDirectionSP.Name = "txtDirectionSP";
+            this.txtDirectionSP.Text = "1";
             this.label218.AutoSize = true;
             this.label218.Location = new System.Drawing.Point(724, 44);
             this.label218.Text = "(整數)";
             this.label219.AutoSize = true;
             this.label219.Location = new System.Drawing.Point(774, 44);
             this.label219.Text = "觸發值";
-            this.textBox3.Location = new System.Drawing.Point(817, 40);
-            this.textBox3.Name = "textBox3";
-            this.textBox3.Text = "100";
+            this.txtValueSP.Location = new System.Drawing.Point(817, 40);
+            this.txtValueSP.Name = "txtValueSP";
+            this.txtValueSP.Text = "100";
             this.label220.AutoSize = true;
             this.label220.Location = new System.Drawing.Point(921, 44);
             this.label220.Text = "(數值)";
@@ -2330,12 +2330,12 @@ namespace ObdeDex
             this.txtExpTime4,
             this.cboOrder4,
             this.cboDayTrade,
-            this.comboBox4,
-            this.textBox12,
-            this.comboBox5,
-            this.textBox11,
-            this.textBox10,
-            this.textBox1,
+            this.cbomkNoCondMS,
+            this.txtStkCondMS,
+            this.cboConditionsMS,
+            this.txtDirectionMS,
+            this.txtValueMS,
+            this.txtPriceMS,
             this.btnMadd,
             this.btnSadd,
             this.txtM,
@@ -2446,43 +2446,43 @@ namespace ObdeDex
             this.label292.AutoSize = true;
             this.label292.Location = new System.Drawing.Point(51, 44);
             this.label292.Text = "市場別";
-            this.comboBox4.Location = new System.Drawing.Point(94, 40);
-            this.comboBox4.Name = "comboBox4";
+            this.cbomkNoCondMS.Location = new System.Drawing.Point(94, 40);
+            this.cbomkNoCondMS.Name = "cbomkNoCondMS";
             this.label244.AutoSize = true;
             this.label244.Location = new System.Drawing.Point(229, 44);
             this.label244.Text = "股票代碼";
-            this.textBox12.Location = new System.Drawing.Point(285, 40);
-            this.textBox12.Name = "textBox12";
-            this.textBox12.Text = "2330";
+            this.txtStkCondMS.Location = new System.Drawing.Point(285, 40);
+            this.txtStkCondMS.Name = "txtStkCondMS";
+            this.txtStkCondMS.Text = "2330";
             this.label245.AutoSize = true;
             this.label245.Location = new System.Drawing.Point(399, 44);
             this.label245.Text = "條件方式";
-            this.comboBox5.Location = new System.Drawing.Point(455, 40);
-            this.comboBox5.Name = "comboBox5";
+            this.cboConditionsMS.Location = new System.Drawing.Point(455, 40);
+            this.cboConditionsMS.Name = "cboConditionsMS";
             this.label246.AutoSize = true;
             this.label246.Location = new System.Drawing.Point(590, 44);
             this.label246.Text = "方向";
-            this.textBox11.Location = new System.Drawing.Point(620, 40);
-            this.textBox11.Name = "textBox11";
-            this.textBox11.Text = "1";
+            this.txtDirectionMS.Location = new System.Drawing.Point(620, 40);
+            this.txtDirectionMS.Name = "txtDirectionMS";
+            this.txtDirectionMS.Text = "1";
             this.label247.AutoSize = true;
             this.label247.Location = new System.Drawing.Point(724, 44);
             this.label247.Text = "(整數)";
             this.label248.AutoSize = true;
             this.label248.Location = new System.Drawing.Point(774, 44);
             this.label248.Text = "觸發值";
-            this.textBox10.Location = new System.Drawing.Point(817, 40);
-            this.textBox10.Name = "textBox10";
-            this.textBox10.Text = "100";
+            this.txtValueMS.Location = new System.Drawing.Point(817, 40);
+            this.txtValueMS.Name = "txtValueMS";
+            this.txtValueMS.Text = "100";
             this.label249.AutoSize = true;
             this.label249.Location = new System.Drawing.Point(921, 44);
             this.label249.Text = "(數值)";
             this.label250.AutoSize = true;
             this.label250.Location = new System.Drawing.Point(971, 44);
             this.label250.Text = "價格";
-            this.textBox1.Location = new System.Drawing.Point(1001, 40);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Text = "100";
+            this.txtPriceMS.Location = new System.Drawing.Point(1001, 40);
+            this.txtPriceMS.Name = "txtPriceMS";
+            this.txtPriceMS.Text = "100";
             this.label251.AutoSize = true;
             this.label251.Location = new System.Drawing.Point(1105, 44);
             this.label251.Text = "(數值)";

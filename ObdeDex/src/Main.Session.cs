@@ -171,7 +171,7 @@ namespace ObdeDex
 
             //智慧單則用，原OCO-C、D
             //SP
-            BindMarketTypeCombo(comboBox3);
+            BindMarketTypeCombo(cbomkNoCondSP);
             //M
             BindMarketTypeCombo(cbomkNoSP);
 
@@ -181,7 +181,7 @@ namespace ObdeDex
             txtExpTime3.Text = DateTime.Now.AddDays(89).ToString("yyyy/MM/dd");//失效日期
 
             //條件方式
-            BindOrderCombo<StrategyCondition2>(comboBox2);
+            BindOrderCombo<StrategyCondition2>(cboConditionsSP);
             //SP 交易類別
             cboOrderTypeSP.DataSource = Enum.GetValues(typeof(OrderType2)).Cast<OrderType2>().Select(v => new TextValueItem<string, OrderType2>(v.ToString(), v)).ToList();
             cboOrderTypeSP.DisplayMember = "Text";
@@ -195,7 +195,7 @@ namespace ObdeDex
             this.BindOrderCombo<OrderPriceType1>(cboPriceTypeSP);
 
             //MLP
-            BindMarketTypeCombo(comboBox4);
+            BindMarketTypeCombo(cbomkNoCondMS);
             //S
             BindMarketTypeCombo(cbomkNoM);
             //下單類型
@@ -205,7 +205,7 @@ namespace ObdeDex
             //下單類型
             BindOrderCombo<StrategyOrder2>(cboOrder4);
             //條件方式
-            BindOrderCombo<StrategyCondition2>(comboBox5);
+            BindOrderCombo<StrategyCondition2>(cboConditionsMS);
             //M 交易類別
             cboOrderTypeM.DataSource = Enum.GetValues(typeof(OrderType2)).Cast<OrderType2>().Select(v => new TextValueItem<string, OrderType2>(v.ToString(), v)).ToList();
             cboOrderTypeM.DisplayMember = "Text";
@@ -322,19 +322,19 @@ namespace ObdeDex
             // Each line holds six comma-separated fields in a fixed order: market, code,
             // condition, two condition inputs, then price. Text fields are trimmed so stray spaces
             // do not enter the line.
-            txtSP.AppendText($"{comboBox3.SelectedValue.ToString()},{textBox5.Text.Trim()},{comboBox2.SelectedValue.ToString()},{textBox4.Text.Trim()},{textBox3.Text.Trim()},{txtPriceSP.Text.Trim()}\r\n");
+            txtSP.AppendText($"{cbomkNoCondSP.SelectedValue.ToString()},{txtStkCondSP.Text.Trim()},{cboConditionsSP.SelectedValue.ToString()},{txtDirectionSP.Text.Trim()},{txtValueSP.Text.Trim()},{txtPriceSP.Text.Trim()}\r\n");
         }
 
         private void btnMadd_Click(object sender, EventArgs e)
         {
 
-            txtM.AppendText($"{comboBox4.SelectedValue.ToString()},{textBox12.Text.Trim()},{comboBox5.SelectedValue.ToString()},{textBox11.Text.Trim()},{textBox10.Text.Trim()},{(textBox1.Text.Trim())}\r\n");
+            txtM.AppendText($"{cbomkNoCondMS.SelectedValue.ToString()},{txtStkCondMS.Text.Trim()},{cboConditionsMS.SelectedValue.ToString()},{txtDirectionMS.Text.Trim()},{txtValueMS.Text.Trim()},{(txtPriceMS.Text.Trim())}\r\n");
         }
 
         private void btnSadd_Click(object sender, EventArgs e)
         {
 
-            txtS.AppendText($"{comboBox4.SelectedValue.ToString()},{textBox12.Text.Trim()},{comboBox5.SelectedValue.ToString()},{textBox11.Text.Trim()},{textBox10.Text.Trim()},{(textBox1.Text.Trim())}\r\n");
+            txtS.AppendText($"{cbomkNoCondMS.SelectedValue.ToString()},{txtStkCondMS.Text.Trim()},{cboConditionsMS.SelectedValue.ToString()},{txtDirectionMS.Text.Trim()},{txtValueMS.Text.Trim()},{(txtPriceMS.Text.Trim())}\r\n");
         }
         #endregion //END Form事件
 

@@ -63,9 +63,9 @@ namespace ObdeDex.Tests
         {
             f.Set("txtM", "");
             f.Set("txtS", "");
-            f.Set("textBox12", "MLEG");
+            f.Set("txtStkCondMS", "MLEG");
             f.Click("btnMadd");
-            f.Set("textBox12", "SLEG");
+            f.Set("txtStkCondMS", "SLEG");
             f.Click("btnSadd");
             Assert.Contains("上市,MLEG,成交價,1,100,100", f.Text("txtM"));
             Assert.Contains("上市,SLEG,成交價,1,100,100", f.Text("txtS"));
@@ -99,11 +99,11 @@ namespace ObdeDex.Tests
         public void SpiderSendsTheConditionLineItsAddButtonWrote()
         {
             f.Set("txtSP", "");
-            f.Select("comboBox3", 1);
-            f.Select("comboBox2", 2);
-            f.Set("textBox5", "SPLEG");
-            f.Set("textBox4", "-1");
-            f.Set("textBox3", "55");
+            f.Select("cbomkNoCondSP", 1);
+            f.Select("cboConditionsSP", 2);
+            f.Set("txtStkCondSP", "SPLEG");
+            f.Set("txtDirectionSP", "-1");
+            f.Set("txtValueSP", "55");
             f.Set("txtPriceSP", "66.5");
             f.Click("btnSPadd");
             Assert.Contains("上櫃,SPLEG,賣價,-1,55,66.5", f.Text("txtSP"));
