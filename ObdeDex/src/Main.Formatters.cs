@@ -550,7 +550,7 @@ namespace ObdeDex
         {
             // Only the exact text "Y" turns the flag on; any other text, including a lowercase "y"
             // or an empty box, sends false.
-            var noListChannel = cboNoListChannel.Text == "Y" ? true : false;
+            var noListChannel = cboNoListChannel.Text == "Y";
             // The returned value is not used. The account text is trimmed so spaces around it in
             // the combo box are not sent as part of the account.
             var result = objYuantaSparkAPI.GetOrderTradeReport(noListChannel, cboAccountList.Text.Trim(), enumLangType.繁體中文);

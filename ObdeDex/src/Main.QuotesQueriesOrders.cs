@@ -21,9 +21,9 @@ namespace ObdeDex
                 // Whitespace-only lines and lines with no comma are skipped silently, not
                 // reported. Each kept line reads "market,stock", and fields after the second are
                 // ignored.
-                if (txtWatchlistArray[i].ToString().Trim() != "" && txtWatchlistArray[i].ToString().IndexOf(',') >= 0)
+                if (txtWatchlistArray[i].Trim() != "" && txtWatchlistArray[i].IndexOf(',') >= 0)
                 {
-                    string[] datas = txtWatchlistArray[i].ToString().Split(',');
+                    string[] datas = txtWatchlistArray[i].Split(',');
                     // Enum.Parse accepts a member name or a numeric string and is case-sensitive.
                     // Any other text throws, and no subscription is sent for the whole batch.
                     enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), datas[0]);
@@ -53,9 +53,9 @@ namespace ObdeDex
             List<Watchlist> watchlist = new List<Watchlist>();
             for (int i = 0; i < txtWatchlistArray.Length; i++)
             {
-                if (txtWatchlistArray[i].ToString().Trim() != "" && txtWatchlistArray[i].ToString().IndexOf(',') >= 0)
+                if (txtWatchlistArray[i].Trim() != "" && txtWatchlistArray[i].IndexOf(',') >= 0)
                 {
-                    string[] datas = txtWatchlistArray[i].ToString().Split(',');
+                    string[] datas = txtWatchlistArray[i].Split(',');
                     enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), datas[0]);
                     string sStock = datas[1];
                     for (var j = 0; j < lstIndexValue.CheckedItems.Count; j++)
@@ -79,9 +79,9 @@ namespace ObdeDex
             List<WatchlistAll> szQuote = new List<WatchlistAll>();
             for (int i = 0; i < txtWatchListAllArray.Length; i++)
             {
-                if (txtWatchListAllArray[i].ToString().Trim() != "" && txtWatchListAllArray[i].ToString().IndexOf(',') >= 0)
+                if (txtWatchListAllArray[i].Trim() != "" && txtWatchListAllArray[i].IndexOf(',') >= 0)
                 {
-                    string[] datas = txtWatchListAllArray[i].ToString().Split(',');
+                    string[] datas = txtWatchListAllArray[i].Split(',');
                     enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), datas[0]);
                     string sStock = datas[1];
                     WatchlistAll quote = new WatchlistAll() { MarketType = nType, StockCode = sStock };
@@ -97,9 +97,9 @@ namespace ObdeDex
             List<WatchlistAll> szQuote = new List<WatchlistAll>();
             for (int i = 0; i < txtWatchListAllArray.Length; i++)
             {
-                if (txtWatchListAllArray[i].ToString().Trim() != "" && txtWatchListAllArray[i].ToString().IndexOf(',') >= 0)
+                if (txtWatchListAllArray[i].Trim() != "" && txtWatchListAllArray[i].IndexOf(',') >= 0)
                 {
-                    string[] datas = txtWatchListAllArray[i].ToString().Split(',');
+                    string[] datas = txtWatchListAllArray[i].Split(',');
                     enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), datas[0]);
                     string sStock = datas[1];
                     WatchlistAll quote = new WatchlistAll() { MarketType = nType, StockCode = sStock };
@@ -117,9 +117,9 @@ namespace ObdeDex
             List<StockTick> stockTick = new List<StockTick>();
             for (int i = 0; i < txtStocktickArray.Length; i++)
             {
-                if (txtStocktickArray[i].ToString().Trim() != "" && txtStocktickArray[i].ToString().IndexOf(',') >= 0)
+                if (txtStocktickArray[i].Trim() != "" && txtStocktickArray[i].IndexOf(',') >= 0)
                 {
-                    string[] datas = txtStocktickArray[i].ToString().Split(',');
+                    string[] datas = txtStocktickArray[i].Split(',');
                     // Market text follows the same Enum.Parse rules: an unknown value throws
                     // before anything is sent.
                     enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), datas[0]);
@@ -137,9 +137,9 @@ namespace ObdeDex
             List<StockTick> stockTick = new List<StockTick>();
             for (int i = 0; i < txtStocktickArray.Length; i++)
             {
-                if (txtStocktickArray[i].ToString().Trim() != "" && txtStocktickArray[i].ToString().IndexOf(',') >= 0)
+                if (txtStocktickArray[i].Trim() != "" && txtStocktickArray[i].IndexOf(',') >= 0)
                 {
-                    string[] datas = txtStocktickArray[i].ToString().Split(',');
+                    string[] datas = txtStocktickArray[i].Split(',');
                     enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), datas[0]);
                     string sStock = datas[1];
                     StockTick quote = new StockTick() { MarketType = nType, StockCode = sStock };
@@ -156,9 +156,9 @@ namespace ObdeDex
             List<FiveTickA> fiveTicks= new List<FiveTickA>();
             for (int i = 0; i < txtFiveTickArray.Length; i++)
             {
-                if (txtFiveTickArray[i].ToString().Trim() != "" && txtFiveTickArray[i].ToString().IndexOf(',') >= 0)
+                if (txtFiveTickArray[i].Trim() != "" && txtFiveTickArray[i].IndexOf(',') >= 0)
                 {
-                    string[] datas = txtFiveTickArray[i].ToString().Split(',');
+                    string[] datas = txtFiveTickArray[i].Split(',');
                     enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), datas[0]);
                     string sStock = datas[1];
                     FiveTickA quote = new FiveTickA() { MarketType = nType, StockCode = sStock };
@@ -174,9 +174,9 @@ namespace ObdeDex
             List<FiveTickA> fiveTicks = new List<FiveTickA>();
             for (int i = 0; i < txtFiveTickArray.Length; i++)
             {
-                if (txtFiveTickArray[i].ToString().Trim() != "" && txtFiveTickArray[i].ToString().IndexOf(',') >= 0)
+                if (txtFiveTickArray[i].Trim() != "" && txtFiveTickArray[i].IndexOf(',') >= 0)
                 {
-                    string[] datas = txtFiveTickArray[i].ToString().Split(',');
+                    string[] datas = txtFiveTickArray[i].Split(',');
                     enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), datas[0]);
                     string sStock = datas[1];
                     FiveTickA quote = new FiveTickA() { MarketType = nType, StockCode = sStock };
@@ -194,9 +194,9 @@ namespace ObdeDex
             string[] txtWatchListAllArray = txtWatchListAll.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             for (var i = 0; i < txtWatchListAllArray.Length; i++)
             {
-                if (txtWatchListAllArray[i].ToString().Trim() != "" && txtWatchListAllArray[i].ToString().IndexOf(',') >= 0)
+                if (txtWatchListAllArray[i].Trim() != "" && txtWatchListAllArray[i].IndexOf(',') >= 0)
                 {
-                    var data = txtWatchListAllArray[i].ToString().Split(',');
+                    var data = txtWatchListAllArray[i].Split(',');
 
                     Quote quote = new Quote()
                     {
@@ -215,9 +215,9 @@ namespace ObdeDex
             List<StkInfo> quotes = new List<StkInfo>();
             for (var i = 0; i < txtInfo2Array.Length; i++)
             {
-                if (txtInfo2Array[i].ToString().Trim() != "" && txtInfo2Array[i].ToString().IndexOf(',') >= 0)
+                if (txtInfo2Array[i].Trim() != "" && txtInfo2Array[i].IndexOf(',') >= 0)
                 {
-                    var data = txtInfo2Array[i].ToString().Split(',');
+                    var data = txtInfo2Array[i].Split(',');
                     enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), data[0]);
                     string sStock = data[1];
                     StkInfo stkInfo_quote= new StkInfo() { MarketType = nType, StockCode = sStock };
@@ -230,7 +230,7 @@ namespace ObdeDex
         {
             // The market combo text looks like "code:label", and only the part before the first
             // ':' is parsed. Text with no ':' is parsed whole.
-            enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), cboStktickMarkNo.Text.Split(':')[0]); ;
+            enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), cboStktickMarkNo.Text.Split(':')[0]);
             string sStock = txtStktickStkCode.Text.Trim();
             enumStkTickSelectType nSelect = (enumStkTickSelectType)Enum.Parse(typeof(enumStkTickSelectType), cboStktickselect.Text.Trim());
             // Int32.Parse throws on empty or non-numeric input, so a count is required even though
@@ -243,14 +243,14 @@ namespace ObdeDex
         private void btnStkPrice_Click(object sender, EventArgs e)
         {
             // This shares the market and stock inputs with the tick-detail query.
-            enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), cboStktickMarkNo.Text.Split(':')[0]); ;
+            enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), cboStktickMarkNo.Text.Split(':')[0]);
             string sStock = txtStktickStkCode.Text.Trim();
             objYuantaSparkAPI.GetStkClassifyPrice(cboAccountList.Text.Trim(), nType, sStock, enumLangType.CH);
         }
         private void btnUnGainLoss_Click(object sender, EventArgs e)
         {
             // The market is taken from the "code:label" combo text, as in the tick query.
-            enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), cboUnGainLossNo.Text.Split(':')[0]); ;
+            enumMarketType nType = (enumMarketType)Enum.Parse(typeof(enumMarketType), cboUnGainLossNo.Text.Split(':')[0]);
             string sStock = txtUnGainLossStkCode.Text.Trim();
             objYuantaSparkAPI.GetUnrealizedGainLossDetail(cboAccountList.Text.Trim(), nType, sStock, enumLangType.CH);
         }

@@ -22,7 +22,7 @@ namespace ObdeDex
                 string strResult = "";
 
                 strResult += "委託成交回報查詢結果 : " + "\r\n";
-                strResult += "現貨委託筆數: " + result.StkOrderList.Count.ToString() + "\r\n";
+                strResult += "現貨委託筆數: " + result.StkOrderList.Count + "\r\n";
 
 
                 // Rows are appended with string +=, so a reply with many records costs time
@@ -56,17 +56,17 @@ namespace ObdeDex
                     strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay} {yuantaTime.bytHour}:{yuantaTime.bytMin}:{yuantaTime.bytSec}.{yuantaTime.ushtMSec:D3}\r\n";
                 });
 
-                strResult += "現貨成交筆數: " + result.StkTradeList.Count.ToString() + "\r\n";
+                strResult += "現貨成交筆數: " + result.StkTradeList.Count + "\r\n";
                 result.StkTradeList.ForEach(x =>
                 {
                     // DateTime here is printed with the current culture's default format, unlike
                     // the part-by-part dates above, so this column's layout depends on the
                     // machine's regional settings.
                     strResult += $"{x.Account},{x.MarketNo},{x.MarketName},{x.CompanyNo},{x.StkName},{x.OrderType},{x.BS},{x.OkQty},{x.OPrice},{x.SPrice}," +
-                                 $"{x.DateTime.ToString()},{x.OrderNo},{x.TradeCurrency},{x.Price_Flag},{x.Exchange_Code}\r\n";
+                                 $"{x.DateTime},{x.OrderNo},{x.TradeCurrency},{x.Price_Flag},{x.Exchange_Code}\r\n";
                 });
 
-                strResult += "期貨委託筆數: " + result.FutOrderList.Count.ToString() + "\r\n";
+                strResult += "期貨委託筆數: " + result.FutOrderList.Count + "\r\n";
                 result.FutOrderList.ForEach(x =>
                 {
                     strResult += x.Account + ",";
@@ -84,7 +84,7 @@ namespace ObdeDex
 
                 });
 
-                strResult += "期貨成交筆數: " + result.FutTradeList.Count.ToString() + "\r\n";
+                strResult += "期貨成交筆數: " + result.FutTradeList.Count + "\r\n";
                 result.FutTradeList.ForEach(x =>
                 {
                     // Match date and time are read in the opposite order to the order rows, but
@@ -97,25 +97,25 @@ namespace ObdeDex
                                  $"{x.OrderPrice},{x.StkName1},{x.StkName2},{x.DayTradeID},{x.SprMatchPrice},{x.TRID},{x.CurrencyType},{x.CurrencyType2},{x.SubNo}\r\n";
                 });
 
-                strResult += "國外股票委託筆數:" + result.OVStkOrderList.Count.ToString() + "\r\n";
+                strResult += "國外股票委託筆數:" + result.OVStkOrderList.Count + "\r\n";
                 result.OVStkOrderList.ForEach(x =>
                 {
                     strResult += x.Account + ",";
                     TYuantaDate yuantaDate = x.TradeDate;
                     strResult += $"{yuantaDate.ushtYear}/{yuantaDate.bytMon}/{yuantaDate.bytDay},";
                     strResult += $"{x.MarketNo},{x.MarketName},{x.CompanyNo},{x.StkName},{x.BS},{x.CurrencyType},{x.Price},{x.PriceType},{x.OrderQty},{x.OkQty},{x.OrderStatus},";
-                    strResult += $"{x.OrderTime.ToString()},{x.OrderType},{x.OrderNo},{x.Fee},{x.PolarisAMT},{x.ErrorNo},{x.ErrorMessage},{x.CurrencyType2}," +
+                    strResult += $"{x.OrderTime},{x.OrderType},{x.OrderNo},{x.Fee},{x.PolarisAMT},{x.ErrorNo},{x.ErrorMessage},{x.CurrencyType2}," +
                                  $"{x.CancelFlag},{x.ReduceFlag},{x.TraditionFlag},{x.SettleType},{x.BasketNo}\r\n";
                 });
 
-                strResult += "國外股票成交筆數:" + result.OVStkTradeList.Count.ToString() + "\r\n";
+                strResult += "國外股票成交筆數:" + result.OVStkTradeList.Count + "\r\n";
                 result.OVStkTradeList.ForEach(x =>
                 {
                     strResult += $"{x.Account},{x.MarketNo},{x.MarketName},{x.CompanyNo},{x.StkName},{x.BS},{x.CurrencyType},{x.OkQty},{x.OrderPrice},{x.MatchPrice}," +
-                                 $"{x.DateTime.ToString()},{x.Fee},{x.OrderNo},{x.SettlementAMT},{x.CurrencyType2}\r\n";
+                                 $"{x.DateTime},{x.Fee},{x.OrderNo},{x.SettlementAMT},{x.CurrencyType2}\r\n";
                 });
 
-                strResult += "國外期貨委託筆數:" + result.OVFutOrderList.Count.ToString() + "\r\n";
+                strResult += "國外期貨委託筆數:" + result.OVFutOrderList.Count + "\r\n";
                 result.OVFutOrderList.ForEach(x =>
                 {
                     strResult += x.Account + ",";
@@ -131,7 +131,7 @@ namespace ObdeDex
                                  $"{x.CurrencyType2}\r\n";
                 });
 
-                strResult += "國外期貨成交筆數:" + result.OVFutTradeList.Count.ToString() + "\r\n";
+                strResult += "國外期貨成交筆數:" + result.OVFutTradeList.Count + "\r\n";
                 result.OVFutTradeList.ForEach(x =>
                 {
                     // This row ends with the match stamp, then order number and currency fields,
@@ -163,7 +163,7 @@ namespace ObdeDex
             {
                 // Unlike the order formatter, there is no section header here; the text starts
                 // directly with the count line for the first list.
-                strResult += "庫存綜合總表筆數: " + result.StkStoreList.Count.ToString() + "\r\n";
+                strResult += "庫存綜合總表筆數: " + result.StkStoreList.Count + "\r\n";
                 result.StkStoreList.ForEach(x =>
                 {
                     strResult += $"{x.Account},{x.TradeKind},{x.MarketNo},{x.MarketName},{x.StkCode},{x.StkName},{x.StockQty},{x.Price},{x.Cost}," +
@@ -172,7 +172,7 @@ namespace ObdeDex
                                  $"{x.CDQTY},{x.OddTradingQty},{x.ReturnAmt},{x.MarketAmt}\r\n";
                 });
 
-                strResult += "國外股票庫存筆數: " + result.OVStkStoreList.Count.ToString() + "\r\n";
+                strResult += "國外股票庫存筆數: " + result.OVStkStoreList.Count + "\r\n";
                 result.OVStkStoreList.ForEach(x =>
                 {
                     strResult += $"{x.Account},{x.CurrencyType},{x.MarketNo},{x.MarketName},{x.StkCode},{x.StkName},{x.StkFullName},{x.StockQty},{x.TradingQty}," +
@@ -200,7 +200,7 @@ namespace ObdeDex
             {
                 // The count lines in the futures formatters end with the unit 筆, while those above
                 // do not.
-                strResult += "期貨庫存筆數: " + result.FutStoreList.Count.ToString() + "筆\r\n";
+                strResult += "期貨庫存筆數: " + result.FutStoreList.Count + "筆\r\n";
                 result.FutStoreList.ForEach(x =>
                 {
                     strResult += $"{x.FutAccount},{x.Kind},{x.Trid},{x.BS},{x.Qty},{x.Amt},{x.Fee},{x.Tax},{x.CurrencyType},{x.DayTradeID}," +
@@ -230,7 +230,7 @@ namespace ObdeDex
             string strResult = "";
             try
             {
-                strResult += "國際期貨庫存筆數: " + result.OVFutStoreList.Count.ToString() + "筆\r\n";
+                strResult += "國際期貨庫存筆數: " + result.OVFutStoreList.Count + "筆\r\n";
                 result.OVFutStoreList.ForEach(x =>
                 {
                     strResult += $"{x.FutAccount},{x.Kind},{x.Trid},{x.BS},{x.Qty},{x.Amt},{x.Commodity1},{x.CallPut1},{x.SettlementMonth1},{x.StkName1},{x.StrikePrice1}," +
@@ -333,7 +333,7 @@ namespace ObdeDex
             try
             {
                 string strResult = "";
-                strResult += "期貨複式單庫存查詢: " + result.FutSprStoreList.Count.ToString() + "筆\r\n";
+                strResult += "期貨複式單庫存查詢: " + result.FutSprStoreList.Count + "筆\r\n";
                 result.FutSprStoreList.ForEach(x =>
                 {
                     strResult += $"{x.FutAccount},{x.Trid},{x.SeqNo},{x.SprNum},{x.BS},{x.CommodityID},{x.CallPut},{x.SettlementMonth},{x.StrikePrice},{x.Qty}," +

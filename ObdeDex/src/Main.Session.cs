@@ -328,13 +328,13 @@ namespace ObdeDex
         private void btnMadd_Click(object sender, EventArgs e)
         {
 
-            txtM.AppendText($"{cbomkNoCondMS.SelectedValue.ToString()},{txtStkCondMS.Text.Trim()},{cboConditionsMS.SelectedValue.ToString()},{txtDirectionMS.Text.Trim()},{txtValueMS.Text.Trim()},{(txtPriceMS.Text.Trim())}\r\n");
+            txtM.AppendText($"{cbomkNoCondMS.SelectedValue.ToString()},{txtStkCondMS.Text.Trim()},{cboConditionsMS.SelectedValue.ToString()},{txtDirectionMS.Text.Trim()},{txtValueMS.Text.Trim()},{txtPriceMS.Text.Trim()}\r\n");
         }
 
         private void btnSadd_Click(object sender, EventArgs e)
         {
 
-            txtS.AppendText($"{cbomkNoCondMS.SelectedValue.ToString()},{txtStkCondMS.Text.Trim()},{cboConditionsMS.SelectedValue.ToString()},{txtDirectionMS.Text.Trim()},{txtValueMS.Text.Trim()},{(txtPriceMS.Text.Trim())}\r\n");
+            txtS.AppendText($"{cbomkNoCondMS.SelectedValue.ToString()},{txtStkCondMS.Text.Trim()},{cboConditionsMS.SelectedValue.ToString()},{txtDirectionMS.Text.Trim()},{txtValueMS.Text.Trim()},{txtPriceMS.Text.Trim()}\r\n");
         }
         #endregion //END Form事件
 

@@ -24,9 +24,9 @@ namespace ObdeDex
                 // Only lines holding a comma are parsed; a line without one is skipped silently,
                 // but a line with fewer than six comma-separated fields throws
                 // IndexOutOfRangeException below and aborts the whole click.
-                if (stmp[i].ToString().Trim() != "" && stmp[i].ToString().IndexOf(',') >= 0)
+                if (stmp[i].Trim() != "" && stmp[i].IndexOf(',') >= 0)
                 {
-                    string[] svalue = stmp[i].ToString().Split(',');
+                    string[] svalue = stmp[i].Split(',');
 
                     StrategyCondition2 strategyCondition;
 
@@ -104,9 +104,9 @@ namespace ObdeDex
             // an exception for an unknown condition or any other bad field.
             for (i = 0; i < stmp.Length; i++)
             {
-                if (stmp[i].ToString().Trim() != "" && stmp[i].ToString().IndexOf(',') >= 0)
+                if (stmp[i].Trim() != "" && stmp[i].IndexOf(',') >= 0)
                 {
-                    svalue = stmp[i].ToString().Split(',');
+                    svalue = stmp[i].Split(',');
 
                     StrategyCondition2 strategyCondition;
 
@@ -132,9 +132,9 @@ namespace ObdeDex
 
             for (i = 0; i < stmp.Length; i++)
             {
-                if (stmp[i].ToString().Trim() != "" && stmp[i].ToString().IndexOf(',') >= 0)
+                if (stmp[i].Trim() != "" && stmp[i].IndexOf(',') >= 0)
                 {
-                    svalue = stmp[i].ToString().Split(',');
+                    svalue = stmp[i].Split(',');
 
                     StrategyCondition2 strategyCondition;
 
@@ -321,9 +321,9 @@ namespace ObdeDex
 
             for (int i = 0; i < stmp.Length; i++)
             {
-                if (stmp[i].ToString().Trim() != "" && stmp[i].ToString().IndexOf(',') >= 0)
+                if (stmp[i].Trim() != "" && stmp[i].IndexOf(',') >= 0)
                 {
-                    string[] svalue = stmp[i].ToString().Split(',');
+                    string[] svalue = stmp[i].Split(',');
 
                     // Enum.Parse is case-sensitive here and throws on an unknown market name, so
                     // one bad line cancels the whole subscribe request.
@@ -352,9 +352,9 @@ namespace ObdeDex
 
             for (int i = 0; i < stmp.Length; i++)
             {
-                if (stmp[i].ToString().Trim() != "" && stmp[i].ToString().IndexOf(',') >= 0)
+                if (stmp[i].Trim() != "" && stmp[i].IndexOf(',') >= 0)
                 {
-                    string[] svalue = stmp[i].ToString().Split(',');
+                    string[] svalue = stmp[i].Split(',');
 
                     enumMarketType tmpMarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]);
                     string scode = svalue[1];
@@ -380,9 +380,9 @@ namespace ObdeDex
 
             for (int i = 0; i < stmp.Length; i++)
             {
-                if (stmp[i].ToString().Trim() != "" && stmp[i].ToString().IndexOf(',') >= 0)
+                if (stmp[i].Trim() != "" && stmp[i].IndexOf(',') >= 0)
                 {
-                    string[] svalue = stmp[i].ToString().Split(',');
+                    string[] svalue = stmp[i].Split(',');
 
                     enumMarketType tmpMarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]);
                     string scode = svalue[1];
@@ -405,9 +405,9 @@ namespace ObdeDex
 
             for (int i = 0; i < stmp.Length; i++)
             {
-                if (stmp[i].ToString().Trim() != "" && stmp[i].ToString().IndexOf(',') >= 0)
+                if (stmp[i].Trim() != "" && stmp[i].IndexOf(',') >= 0)
                 {
-                    string[] svalue = stmp[i].ToString().Split(',');
+                    string[] svalue = stmp[i].Split(',');
 
                     enumMarketType tmpMarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]);
                     string scode = svalue[1];
@@ -457,7 +457,7 @@ namespace ObdeDex
             string strResult = "";
             try
             {
-                YuantaDataHelper? objDataHelper = new YuantaDataHelper(enumLng);
+                YuantaDataHelper objDataHelper = new YuantaDataHelper(enumLng);
                 // The read order must match the payload layout: the count first, then the strings
                 // in sequence. Each Get call advances the reader.
                 objDataHelper.OutMsgLoad(abyData);
@@ -489,7 +489,7 @@ namespace ObdeDex
             string strResult = "";
             try
             {
-                strResult += $"報價表訂閱結果: \r\n";
+                strResult += "報價表訂閱結果: \r\n";
                 strResult += $"{result.Key},{result.MarketType},{result.StkCode},{result.SeqNo},{result.IndexFlag}:";
                 switch (result.IndexFlag)
                 {

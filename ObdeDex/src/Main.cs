@@ -630,7 +630,7 @@ namespace ObdeDex
                 // The account list is bound to the table the open call filled. Every report
                 // handler later reads cboAccountList.SelectedValue, so those handlers throw
                 // NullReferenceException until Open has succeeded and an account is selected.
-                cboAccountList.DataSource = YuantaOneAPI.Functions.g_DataTable("INIT_ACCTDATA"); ;
+                cboAccountList.DataSource = YuantaOneAPI.Functions.g_DataTable("INIT_ACCTDATA");
                 // Display and value both use "StockAccount", so SelectedValue is the account
                 // string that the report handlers send as AccountNo or Account.
                 cboAccountList.DisplayMember = "StockAccount";
