@@ -28,20 +28,15 @@ namespace ObdeDex
                 {
                     string[] svalue = stmp[i].Split(',');
 
-                    StrategyCondition2 strategyCondition;
-
-                    // Like the other fields, the condition name is parsed with Parse, so an
-                    // unrecognised name throws and nothing is sent.
-                    strategyCondition = (StrategyCondition2)Enum.Parse(typeof(StrategyCondition2), svalue[2]);
-
                     // Each line is "market,code,condition,direction,value,price", for example
                     // "X,2330,Y,1,100,580.5" gives Direction 1, Value 100 and Price 580.5 (X and Y
-                    // standing for names of the two enums).
+                    // standing for names of the two enums). Like the other fields, the condition
+                    // name is parsed with Parse, so an unrecognised name throws and nothing is sent.
                     lstStrategyCondition.Add(new SpiderStrategySettings()
                     {
                         MarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]),
                         StkCode = svalue[1],
-                        StrategyConditions = strategyCondition,
+                        StrategyConditions = (StrategyCondition2)Enum.Parse(typeof(StrategyCondition2), svalue[2]),
                         Direction = int.Parse(svalue[3]),
                         Value = double.Parse(svalue[4]),
                         Price = double.Parse(svalue[5])
@@ -91,32 +86,24 @@ namespace ObdeDex
         /// </summary>
         private void btnMS_Click(object sender, EventArgs e)
         {
-            string[] stmp;
-            int i;
-            string[] svalue;
-
-            stmp = txtM.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+            string[] stmp = txtM.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
 
 
             List<SpiderStrategySettings> lstM_StrategyCondition = new List<SpiderStrategySettings>();
 
             // Same line format and parsing rules as the spider button: six comma-separated fields,
             // an exception for an unknown condition or any other bad field.
-            for (i = 0; i < stmp.Length; i++)
+            for (int i = 0; i < stmp.Length; i++)
             {
                 if (stmp[i].Trim() != "" && stmp[i].IndexOf(',') >= 0)
                 {
-                    svalue = stmp[i].Split(',');
-
-                    StrategyCondition2 strategyCondition;
-
-                    strategyCondition = (StrategyCondition2)Enum.Parse(typeof(StrategyCondition2), svalue[2]);
+                    string[] svalue = stmp[i].Split(',');
 
                     lstM_StrategyCondition.Add(new SpiderStrategySettings()
                     {
                         MarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]),
                         StkCode = svalue[1],
-                        StrategyConditions = strategyCondition,
+                        StrategyConditions = (StrategyCondition2)Enum.Parse(typeof(StrategyCondition2), svalue[2]),
                         Direction = int.Parse(svalue[3]),
                         Value = double.Parse(svalue[4]),
                         Price = double.Parse(svalue[5])
@@ -130,21 +117,17 @@ namespace ObdeDex
 
             List<SpiderStrategySettings> lstS_StrategyCondition = new List<SpiderStrategySettings>();
 
-            for (i = 0; i < stmp.Length; i++)
+            for (int i = 0; i < stmp.Length; i++)
             {
                 if (stmp[i].Trim() != "" && stmp[i].IndexOf(',') >= 0)
                 {
-                    svalue = stmp[i].Split(',');
-
-                    StrategyCondition2 strategyCondition;
-
-                    strategyCondition = (StrategyCondition2)Enum.Parse(typeof(StrategyCondition2), svalue[2]);
+                    string[] svalue = stmp[i].Split(',');
 
                     lstS_StrategyCondition.Add(new SpiderStrategySettings()
                     {
                         MarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]),
                         StkCode = svalue[1],
-                        StrategyConditions = strategyCondition,
+                        StrategyConditions = (StrategyCondition2)Enum.Parse(typeof(StrategyCondition2), svalue[2]),
                         Direction = int.Parse(svalue[3]),
                         Value = double.Parse(svalue[4]),
                         Price = double.Parse(svalue[5])
@@ -158,16 +141,16 @@ namespace ObdeDex
                 // Day-trade branch: only the first side carries its condition list in
                 // M_SpiderStrategy; the second side supplies just OrderSettings, so lines in txtS
                 // are parsed and validated but never sent here.
-                MS_DayTradeSpiderStrategy stragy = new MS_DayTradeSpiderStrategy();
+                MS_DayTradeSpiderStrategy dayTradeStrategy = new MS_DayTradeSpiderStrategy();
 
-                stragy.Account = this.cboAccountList.Text.Trim();
-                stragy.EffTime = DateTime.ParseExact(this.txtEffTime4.Text.Trim(), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
-                stragy.ExpTime = DateTime.ParseExact(this.txtExpTime4.Text.Trim(), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
+                dayTradeStrategy.Account = this.cboAccountList.Text.Trim();
+                dayTradeStrategy.EffTime = DateTime.ParseExact(this.txtEffTime4.Text.Trim(), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
+                dayTradeStrategy.ExpTime = DateTime.ParseExact(this.txtExpTime4.Text.Trim(), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
                 // Both branches share the StrategyOrder2 combo, unlike the spider button, which
                 // casts to StrategyOrder1.
-                stragy.Order = (StrategyOrder2)this.cboOrder4.SelectedValue;
+                dayTradeStrategy.Order = (StrategyOrder2)this.cboOrder4.SelectedValue;
 
-                stragy.M_SpiderStrategy = new DayTradeSpiderSettings()
+                dayTradeStrategy.M_SpiderStrategy = new DayTradeSpiderSettings()
                 {
                     Eligible = int.Parse(this.txtEligibleM.Text.Trim()),
                     lstSettings = lstM_StrategyCondition,
@@ -182,7 +165,7 @@ namespace ObdeDex
                         OrderQty = int.Parse(this.txtOrderQtyM.Text.Trim()),
                     }
                 };
-                stragy.OrderSettings = new OrderSettings2<OrderType3, OrderPriceType1>()
+                dayTradeStrategy.OrderSettings = new OrderSettings2<OrderType3, OrderPriceType1>()
                 {
                     MarketType = (enumMarketType)this.cbomkNoS.SelectedValue,
                     StkCode = this.txtOrderStkS.Text.Trim(),
@@ -193,20 +176,20 @@ namespace ObdeDex
                     OrderQty = int.Parse(this.txtOrderQtyS.Text.Trim()),
                 };
 
-                objYuantaSparkAPI.SendAlgoCOOdrStrategy(this.cboAccountList.Text.Trim(), new List<MS_DayTradeSpiderStrategy> { stragy }, enumLangType.NORMAL);
+                objYuantaSparkAPI.SendAlgoCOOdrStrategy(this.cboAccountList.Text.Trim(), new List<MS_DayTradeSpiderStrategy> { dayTradeStrategy }, enumLangType.NORMAL);
                 // Return early so the plain long/short strategy below is not also sent.
                 return;
             }
 
             // Plain branch: both sides get a full SpiderSettings with their own Eligible value,
             // condition list and order.
-            MS_SpiderStrategy stragy1 = new MS_SpiderStrategy();
-            stragy1.Account = this.cboAccountList.Text.Trim();
-            stragy1.EffTime = DateTime.ParseExact(this.txtEffTime4.Text.Trim(), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
-            stragy1.ExpTime = DateTime.ParseExact(this.txtExpTime4.Text.Trim(), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
-            stragy1.Order = (StrategyOrder2)this.cboOrder4.SelectedValue;
+            MS_SpiderStrategy msStrategy = new MS_SpiderStrategy();
+            msStrategy.Account = this.cboAccountList.Text.Trim();
+            msStrategy.EffTime = DateTime.ParseExact(this.txtEffTime4.Text.Trim(), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
+            msStrategy.ExpTime = DateTime.ParseExact(this.txtExpTime4.Text.Trim(), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
+            msStrategy.Order = (StrategyOrder2)this.cboOrder4.SelectedValue;
 
-            stragy1.M_SpiderStrategy = new SpiderSettings()
+            msStrategy.M_SpiderStrategy = new SpiderSettings()
             {
                 Eligible = int.Parse(this.txtEligibleM.Text.Trim()),
                 lstSettings = lstM_StrategyCondition,
@@ -221,7 +204,7 @@ namespace ObdeDex
                     OrderQty = int.Parse(this.txtOrderQtyM.Text.Trim()),
                 }
             };
-            stragy1.S_SpiderStrategy = new SpiderSettings()
+            msStrategy.S_SpiderStrategy = new SpiderSettings()
             {
                 Eligible = int.Parse(this.txtEligibleS.Text.Trim()),
                 lstSettings = lstS_StrategyCondition,
@@ -238,7 +221,7 @@ namespace ObdeDex
             };
 
 
-            objYuantaSparkAPI.SendAlgoCOOdrStrategy(this.cboAccountList.Text.Trim(), new List<MS_SpiderStrategy> { stragy1 }, enumLangType.NORMAL);
+            objYuantaSparkAPI.SendAlgoCOOdrStrategy(this.cboAccountList.Text.Trim(), new List<MS_SpiderStrategy> { msStrategy }, enumLangType.NORMAL);
 
         }
         #endregion
@@ -246,30 +229,22 @@ namespace ObdeDex
         #region 條件單;歷史條件單;刪除條件單;
         private void btn_ConditionStrategy_Click(object sender, EventArgs e)
         {
-            int strategyType;
-            string pStockCode;
-
             // The combo index is zero-based, so adding 1 gives the type number: the first item
             // sends 1, the third sends 3. Reordering the combo items changes the meaning.
-            strategyType = this.cboStrategyType.SelectedIndex + 1;
+            int strategyType = this.cboStrategyType.SelectedIndex + 1;
             // The stock code is passed untrimmed, unlike the account and date fields.
-            pStockCode = this.txtCSstock.Text;
+            string pStockCode = this.txtCSstock.Text;
 
             objYuantaSparkAPI.GetConditionStrategy(this.cboAccountList.Text.Trim(), strategyType, pStockCode, enumLangType.NORMAL);
         }
 
         private void btn_HisConditionStrategy_Click(object sender, EventArgs e)
         {
-            int strategyType;
-            string pStockCode;
-            string pStartDateString;
-            string pEndDateString;
-
-            strategyType = this.cboStrategyType.SelectedIndex + 1;
-            pStockCode = this.txtCSstock.Text;
+            int strategyType = this.cboStrategyType.SelectedIndex + 1;
+            string pStockCode = this.txtCSstock.Text;
             // Date strings are passed through as typed, with no format check on this side.
-            pStartDateString = this.txtCSsDay.Text.Trim();
-            pEndDateString = this.txtCSeDay.Text.Trim();
+            string pStartDateString = this.txtCSsDay.Text.Trim();
+            string pEndDateString = this.txtCSeDay.Text.Trim();
 
             objYuantaSparkAPI.GetHisConditionStrategy(this.cboAccountList.Text.Trim(), strategyType, pStockCode, pStartDateString, pEndDateString, enumLangType.NORMAL);
         }
@@ -291,20 +266,14 @@ namespace ObdeDex
         #region 歷史K線查詢
         private void btn_Kline_Click(object sender, EventArgs e)
         {
-            KLineType KlineType;
-            enumMarketType MarketType;
-            string ProdCode;
-            string StartDateString;
-            string EndDateString;
-
             // Both casts need the combo boxes bound to KLineType and enumMarketType values; an
             // unselected box gives a null SelectedValue and the cast throws.
-            KlineType = (KLineType)cbo_klinetype.SelectedValue;
-            MarketType = (enumMarketType)cbo_klineMrket.SelectedValue;
+            KLineType KlineType = (KLineType)cbo_klinetype.SelectedValue;
+            enumMarketType MarketType = (enumMarketType)cbo_klineMrket.SelectedValue;
 
-            ProdCode = this.txt_kilne.Text;
-            StartDateString = this.txt_klineSdate.Text.Trim();
-            EndDateString = this.txt_klineEdate.Text.Trim();
+            string ProdCode = this.txt_kilne.Text;
+            string StartDateString = this.txt_klineSdate.Text.Trim();
+            string EndDateString = this.txt_klineEdate.Text.Trim();
             objYuantaSparkAPI.GetKLine(this.cboAccountList.Text.Trim(), KlineType,
                                         MarketType, ProdCode, StartDateString, EndDateString, enumLangType.NORMAL);
 
@@ -327,13 +296,10 @@ namespace ObdeDex
 
                     // Enum.Parse is case-sensitive here and throws on an unknown market name, so
                     // one bad line cancels the whole subscribe request.
-                    enumMarketType tmpMarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]);
-                    string scode = svalue[1];
-
                     lstMarketInformation.Add(new MarketInformation
                     {
-                        MarketType = tmpMarketType,
-                        StockCode = scode
+                        MarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]),
+                        StockCode = svalue[1]
                     });
                 }
             }
@@ -356,13 +322,10 @@ namespace ObdeDex
                 {
                     string[] svalue = stmp[i].Split(',');
 
-                    enumMarketType tmpMarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]);
-                    string scode = svalue[1];
-
                     lstMarketInformation.Add(new MarketInformation
                     {
-                        MarketType = tmpMarketType,
-                        StockCode = scode
+                        MarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]),
+                        StockCode = svalue[1]
                     });
                 }
             }
@@ -384,13 +347,10 @@ namespace ObdeDex
                 {
                     string[] svalue = stmp[i].Split(',');
 
-                    enumMarketType tmpMarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]);
-                    string scode = svalue[1];
-
                     lstStockOtherInformation.Add(new StockOtherInformation
                     {
-                        MarketType = tmpMarketType,
-                        StockCode = scode,
+                        MarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]),
+                        StockCode = svalue[1],
                     });
                 }
             }
@@ -409,13 +369,10 @@ namespace ObdeDex
                 {
                     string[] svalue = stmp[i].Split(',');
 
-                    enumMarketType tmpMarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]);
-                    string scode = svalue[1];
-
                     lstStockOtherInformation.Add(new StockOtherInformation
                     {
-                        MarketType = tmpMarketType,
-                        StockCode = scode,
+                        MarketType = (enumMarketType)Enum.Parse(typeof(enumMarketType), svalue[0]),
+                        StockCode = svalue[1],
                     });
                 }
             }
